@@ -9,14 +9,9 @@ using System.Web.UI.WebControls.WebParts;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using Artech.Security;
 using GeneXus.Programs;
 using GeneXus.WebControls;
-using GeneXus.Metadata;
 namespace GeneXus.Programs
 {
 	public partial class facturaelectronica : GXDataArea, IRequiresSessionState

@@ -3,7 +3,6 @@ using System;
 
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Data.NTier.ADO;
 
 using System;
 using GeneXus.Application;
@@ -12,7 +11,6 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using System.Web.UI;
 using GeneXus.Utils;
-using GeneXus.Http.Client;
 
 public partial class facturaelectronica : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {

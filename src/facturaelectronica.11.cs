@@ -1,11 +1,7 @@
 			using GeneXus.Application;
-			using GeneXus.Metadata;
-			using GeneXus.Reorg;
 			using System;
 			using GeneXus.Data;
-			using GeneXus.Procedure;
 			using GeneXus.Utils;
-			using GeneXus.Db;
 using GeneXus.Http;
 namespace GeneXus.Programs {
 	using System.Data.Common;

@@ -6,16 +6,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Metadata;
-using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class facturaelectronica : GXDataArea, IRequiresSessionState

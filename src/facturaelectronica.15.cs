@@ -10,17 +10,9 @@ using System.Runtime.Remoting;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Configuration;
-using GeneXus.Cryptography;
 using GeneXus.Http;
-using GeneXus.Secure;
-using GeneXus.Services;
-using GeneXus.XML;
-using GeneXus.HttpHandlerFactory;
-using GeneXus.Security;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
-using GeneXus.WebServiceClient;
 namespace GeneXus.Programs {
    public partial class facturaelectronica : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -1,11 +1,6 @@
-using GeneXus.Configuration;
-using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using System.Web;
 using System.Web.SessionState;

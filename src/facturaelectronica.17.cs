@@ -1,16 +1,10 @@
-using GeneXus.Properties;
 using System;
 using System.Web;
 using System.Web.Services;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Metadata;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Processes;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Xml;
 using System.Data.SqlTypes;
 namespace GeneXus.Programs {
    public partial class facturaelectronica : GXDataArea ,

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
-using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
 	public partial class facturaelectronica : GXDataArea, System.Web.SessionState.IRequiresSessionState

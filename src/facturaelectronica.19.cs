@@ -1,13 +1,9 @@
 using System;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class facturaelectronica : GXDataArea, IRequiresSessionState
    {

@@ -6,7 +6,6 @@ using GeneXus.WebControls;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data;
-using GeneXus.Encrypt64;
 namespace GeneXus.Programs
 {	/// <summary>
 	/// Summary description for: FacturaElectronica

@@ -1,7 +1,5 @@
 namespace GeneXus.Programs {
 	using GeneXus.Data;
-	using GeneXus.Procedure;
-	using GeneXus.XML;
 	using GeneXus.Application;
 	using GeneXus.Utils;
 	using System.Web;
@@ -10,10 +8,8 @@ namespace GeneXus.Programs {
 	using System.Web.SessionState;
 	using System.Web.Security;
 	using System.Drawing.Printing;
-	using GeneXus.XSLT;
 	using GeneXus.Encryption;
 	using GeneXus.Http;
-   using GeneXus.Http.Client;
 
 	public partial class facturaelectronica : GXDataArea, IRequiresSessionState
    {

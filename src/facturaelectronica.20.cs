@@ -6,18 +6,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Procedure;
-using GeneXus.Procedure.Management;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.XML;
 namespace GeneXus.Programs
 {
    public partial class facturaelectronica : GXDataArea, IRequiresSessionState

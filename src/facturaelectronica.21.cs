@@ -1,4 +1,3 @@
-using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Utils;
 using System;

@@ -1,23 +1,12 @@
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Http.Client;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Mail;
-using GeneXus.Metadata;
-using GeneXus.Notifications;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {

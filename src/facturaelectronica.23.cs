@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;

@@ -2,13 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Data;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Metadata;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Db;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

@@ -6,10 +6,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 namespace GeneXus.Programs

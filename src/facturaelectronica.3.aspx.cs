@@ -2,15 +2,10 @@ using System;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Artech;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Db;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class facturaelectronica : GXDataArea, IRequiresSessionState

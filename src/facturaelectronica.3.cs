@@ -1,11 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Http;
 using System.Xml.Serialization;
-using GeneXus.Http.Server;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Db;
-using GeneXus.Entities;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 using System.Web.UI;

@@ -1,9 +1,6 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System;
 using System.Web.UI;
 namespace GeneXus.Programs

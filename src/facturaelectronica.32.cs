@@ -1,12 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Services;
-using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Data.ADO;
 using GeneXus.WebControls;
 using System.Web;
 using System.Web.SessionState;

@@ -1,13 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Metadata;
 using System.Web.Services;
-using GeneXus.XML;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {

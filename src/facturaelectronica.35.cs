@@ -1,5 +1,3 @@
-using GeneXus.Http.Server;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
@@ -28,7 +26,7 @@ namespace GeneXus.Programs
          {
             // The index is incremented before use, so the rows handled are 1 through the posted
             // count, inclusive.
-            nGXsfl_211_idx = (int)(nGXsfl_211_idx+1);
+            nGXsfl_211_idx = (short)(nGXsfl_211_idx+1);
             sGXsfl_211_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_211_idx), 4, 0), 4, "0");
             edtFEEMITelefono_Internalname = "FEEMITELEFONO_"+sGXsfl_211_idx;
             // The "ZT_" value is read as an argument before the delete on the next line runs.
@@ -45,7 +43,7 @@ namespace GeneXus.Programs
          edtTOTValRetPerc_Internalname = "TOTVALRETPERC_"+sGXsfl_404_idx;
          while ( nGXsfl_404_idx < nRC_Gridfacturaelectronica_totretencperceps )
          {
-            nGXsfl_404_idx = (int)(nGXsfl_404_idx+1);
+            nGXsfl_404_idx = (short)(nGXsfl_404_idx+1);
             sGXsfl_404_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_404_idx), 4, 0), 4, "0");
             edtTOTRetencPercepsId_Internalname = "TOTRETENCPERCEPSID_"+sGXsfl_404_idx;
             edtTOTCodRet_Internalname = "TOTCODRET_"+sGXsfl_404_idx;
@@ -70,7 +68,7 @@ namespace GeneXus.Programs
          // is current at this point. Rows of other line items are not visited by this loop.
          while ( nGXsfl_439_idx < nRC_Gridfacturaelectronica_detalle_detcoditems )
          {
-            nGXsfl_439_idx = (int)(nGXsfl_439_idx+1);
+            nGXsfl_439_idx = (short)(nGXsfl_439_idx+1);
             // The suffix must be rebuilt with the line-item part on every pass, or the keys would
             // not match the compound names used for this nested grid.
             sGXsfl_439_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_439_idx), 4, 0), 4, "0")+sGXsfl_424_idx;
@@ -95,7 +93,7 @@ namespace GeneXus.Programs
          edtDETDescVal_Internalname = "DETDESCVAL_"+sGXsfl_499_idx;
          while ( nGXsfl_499_idx < nRC_Gridfacturaelectronica_detalle_detsubdescuentos )
          {
-            nGXsfl_499_idx = (int)(nGXsfl_499_idx+1);
+            nGXsfl_499_idx = (short)(nGXsfl_499_idx+1);
             sGXsfl_499_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_499_idx), 4, 0), 4, "0")+sGXsfl_424_idx;
             edtDETDescId_Internalname = "DETDESCID_"+sGXsfl_499_idx;
             edtDETDescTipo_Internalname = "DETDESCTIPO_"+sGXsfl_499_idx;
@@ -115,7 +113,7 @@ namespace GeneXus.Programs
          edtDETRecargoVal_Internalname = "DETRECARGOVAL_"+sGXsfl_519_idx;
          while ( nGXsfl_519_idx < nRC_Gridfacturaelectronica_detalle_detsubrecargos )
          {
-            nGXsfl_519_idx = (int)(nGXsfl_519_idx+1);
+            nGXsfl_519_idx = (short)(nGXsfl_519_idx+1);
             sGXsfl_519_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_519_idx), 4, 0), 4, "0")+sGXsfl_424_idx;
             edtDetRecargoId_Internalname = "DETRECARGOID_"+sGXsfl_519_idx;
             edtDETRecargoTipo_Internalname = "DETRECARGOTIPO_"+sGXsfl_519_idx;
@@ -139,7 +137,7 @@ namespace GeneXus.Programs
          edtDETValRetPerc_Internalname = "DETVALRETPERC_"+sGXsfl_529_idx;
          while ( nGXsfl_529_idx < nRC_Gridfacturaelectronica_detalle_detretencperceps )
          {
-            nGXsfl_529_idx = (int)(nGXsfl_529_idx+1);
+            nGXsfl_529_idx = (short)(nGXsfl_529_idx+1);
             sGXsfl_529_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_529_idx), 4, 0), 4, "0")+sGXsfl_424_idx;
             edtDetRetPercId_Internalname = "DETRETPERCID_"+sGXsfl_529_idx;
             edtDETCodRet_Internalname = "DETCODRET_"+sGXsfl_529_idx;
@@ -212,7 +210,7 @@ namespace GeneXus.Programs
          // "0005" when nRC_Grid1 is 5), or "0000" when there are no rows.
          while ( nGXsfl_424_idx < nRC_Grid1 )
          {
-            nGXsfl_424_idx = (int)(nGXsfl_424_idx+1);
+            nGXsfl_424_idx = (short)(nGXsfl_424_idx+1);
             sGXsfl_424_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_424_idx), 4, 0), 4, "0");
             lblTextblockdetnrolindet_Internalname = "TEXTBLOCKDETNROLINDET_"+sGXsfl_424_idx;
             edtDETNroLinDet_Internalname = "DETNROLINDET_"+sGXsfl_424_idx;
@@ -290,7 +288,7 @@ namespace GeneXus.Programs
          edtSUBValSubtotSTI_Internalname = "SUBVALSUBTOTSTI_"+sGXsfl_547_idx;
          while ( nGXsfl_547_idx < nRC_Gridfacturaelectronica_subtotalinfo )
          {
-            nGXsfl_547_idx = (int)(nGXsfl_547_idx+1);
+            nGXsfl_547_idx = (short)(nGXsfl_547_idx+1);
             sGXsfl_547_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_547_idx), 4, 0), 4, "0");
             edtSUBNroSTI_Internalname = "SUBNROSTI_"+sGXsfl_547_idx;
             edtSUBGlosaSTI_Internalname = "SUBGLOSASTI_"+sGXsfl_547_idx;
@@ -319,7 +317,7 @@ namespace GeneXus.Programs
          edtDRGIndFactDR_Internalname = "DRGINDFACTDR_"+sGXsfl_558_idx;
          while ( nGXsfl_558_idx < nRC_Gridfacturaelectronica_dscrcgglobal )
          {
-            nGXsfl_558_idx = (int)(nGXsfl_558_idx+1);
+            nGXsfl_558_idx = (short)(nGXsfl_558_idx+1);
             sGXsfl_558_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_558_idx), 4, 0), 4, "0");
             edtDRGNroLinDR_Internalname = "DRGNROLINDR_"+sGXsfl_558_idx;
             edtDRGTpoMovDR_Internalname = "DRGTPOMOVDR_"+sGXsfl_558_idx;
@@ -353,7 +351,7 @@ namespace GeneXus.Programs
          edtMPValorPago_Internalname = "MPVALORPAGO_"+sGXsfl_572_idx;
          while ( nGXsfl_572_idx < nRC_Gridfacturaelectronica_mediospago )
          {
-            nGXsfl_572_idx = (int)(nGXsfl_572_idx+1);
+            nGXsfl_572_idx = (short)(nGXsfl_572_idx+1);
             sGXsfl_572_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_572_idx), 4, 0), 4, "0");
             edtMPNroLinMP_Internalname = "MPNROLINMP_"+sGXsfl_572_idx;
             edtMPCodMP_Internalname = "MPCODMP_"+sGXsfl_572_idx;
@@ -384,7 +382,7 @@ namespace GeneXus.Programs
          edtREFFechaCFEref_Internalname = "REFFECHACFEREF_"+sGXsfl_584_idx;
          while ( nGXsfl_584_idx < nRC_Gridfacturaelectronica_referencia )
          {
-            nGXsfl_584_idx = (int)(nGXsfl_584_idx+1);
+            nGXsfl_584_idx = (short)(nGXsfl_584_idx+1);
             sGXsfl_584_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_584_idx), 4, 0), 4, "0");
             edtREFNroLinRef_Internalname = "REFNROLINREF_"+sGXsfl_584_idx;
             edtREFIndGlobal_Internalname = "REFINDGLOBAL_"+sGXsfl_584_idx;
@@ -417,7 +415,7 @@ namespace GeneXus.Programs
          edtFERechazoDescripcion_Internalname = "FERECHAZODESCRIPCION_"+sGXsfl_878_idx;
          while ( nGXsfl_878_idx < nRC_Gridfacturaelectronica_motivoderechazo )
          {
-            nGXsfl_878_idx = (int)(nGXsfl_878_idx+1);
+            nGXsfl_878_idx = (short)(nGXsfl_878_idx+1);
             sGXsfl_878_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_878_idx), 4, 0), 4, "0");
             edtFERechazoMotivo_Internalname = "FERECHAZOMOTIVO_"+sGXsfl_878_idx;
             edtFERechazoGlosa_Internalname = "FERECHAZOGLOSA_"+sGXsfl_878_idx;
@@ -438,7 +436,7 @@ namespace GeneXus.Programs
          edtFERechazoEEDescripcion_Internalname = "FERECHAZOEEDESCRIPCION_"+sGXsfl_888_idx;
          while ( nGXsfl_888_idx < nRC_Gridfacturaelectronica_motivoderechazoee )
          {
-            nGXsfl_888_idx = (int)(nGXsfl_888_idx+1);
+            nGXsfl_888_idx = (short)(nGXsfl_888_idx+1);
             sGXsfl_888_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_888_idx), 4, 0), 4, "0");
             edtFERechazoEEMotivo_Internalname = "FERECHAZOEEMOTIVO_"+sGXsfl_888_idx;
             edtFERechazoEEGlosa_Internalname = "FERECHAZOEEGLOSA_"+sGXsfl_888_idx;

@@ -5,20 +5,9 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
-using GeneXus.Definitions;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Metadata;
-using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.XML;
 namespace GeneXus.Programs
 {
    public partial class facturaelectronica : GXDataArea, IRequiresSessionState

@@ -1,11 +1,6 @@
-using GeneXus.Procedure;
 using System;
 using System.Web;
-using GeneXus.Configuration;
 using GeneXus.Application;
-using GeneXus.Metadata;
-using GeneXus.SchemaGenerator;
-using GeneXus.XML;
 using GeneXus.Utils;
 using System.Xml.Serialization;
 using GeneXus.Data;

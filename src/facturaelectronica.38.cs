@@ -5,18 +5,10 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using GeneXus.Configuration;
-using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Security;
-using GeneXus.Web.Security;
-using GeneXus.Services;
-using GeneXus.Procedure;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Web.SessionState;
 using GeneXus.Data;
-using GeneXus.Db.DynamicQueries;
-using GeneXus.QueryDefinitions;
-using GeneXus.SQLInterface;
-using GeneXus.Model;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Utils;
 

@@ -6,37 +6,8 @@ namespace GeneXus.Programs {
    /// Maintenance screen for one invoice record; fields passed in as nonzero or non-MinValue values
    /// are copied onto the record and their inputs locked.
    /// </summary>
-   public class facturaelectronica : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class facturaelectronica : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
-      private short Gx_BScreen ;
-      private int edtEmpresaId_Enabled ;
-      private int edtFEFechaAlta_Enabled ;
-      private int edtFECabId_Enabled ;
-      private int edtSobreId_Enabled ;
-      private int edtSobreEEId_Enabled ;
-      private int imgBtn_enter2_Enabled ;
-      private int imgBtn_delete2_Enabled ;
-      private long AV9FECabId ;
-      private long A3FECabId ;
-      private long A1EmpresaId ;
-      private long A157SobreId ;
-      private long A236SobreEEId ;
-      private long AV7EmpresaId ;
-      private long AV14Insert_SobreId ;
-      private long AV16Insert_SobreEEId ;
-      private string Gx_mode ;
-      private string edtEmpresaId_Internalname ;
-      private string edtFEFechaAlta_Internalname ;
-      private string edtFECabId_Internalname ;
-      private string edtSobreId_Internalname ;
-      private string edtSobreEEId_Internalname ;
-      private string imgBtn_enter2_Internalname ;
-      private string imgBtn_delete2_Internalname ;
-      private string AV17Pgmname ;
-      private DateTime A2FEFechaAlta ;
-      private DateTime AV8FEFechaAlta ;
-      private bool n157SobreId ;
-      private bool n236SobreEEId ;
       /// <summary>
       /// Runs independently of the record mode; every enabled flag it sets is also pushed to the
       /// browser through the ajax response.

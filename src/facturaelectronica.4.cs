@@ -1,50 +1,14 @@
 using System.Web.SessionState;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Data.ADO;
 namespace GeneXus.Programs
 {
    public partial class facturaelectronica : GXDataArea, IRequiresSessionState
    {
-      private short nRC_Gridfacturaelectronica_mediospago;
-      private short AnyError ;
-      private short nKeyPressed ;
-      private GXWebGrid Gridfacturaelectronica_mediospagoContainer;
-      private GXWebColumn Gridfacturaelectronica_mediospagoColumn;
-      private short subGridfacturaelectronica_mediospago_Backcolorstyle;
-      private short A90MPNroLinMP;
-      private short A91MPCodMP;
-      private short A93MPOrdenMP;
-      private short subGridfacturaelectronica_mediospago_Allowselection ;
-      private short subGridfacturaelectronica_mediospago_Allowhovering ;
-      private short subGridfacturaelectronica_mediospago_Allowcollapsing ;
-      private short subGridfacturaelectronica_mediospago_Collapsed ;
-      private short nBlankRcdCount83 ;
-      private short nRcdExists_83 ;
-      private short RcdFound83 ;
-      private short nIsMod_83 ;
-      private short nBlankRcdUsr83 ;
-      private int fRowAdded ;
-      private int edtMPNroLinMP_Enabled ;
-      private int edtMPCodMP_Enabled ;
-      private int edtMPGlosaMP_Enabled ;
-      private int edtMPOrdenMP_Enabled ;
-      private int edtMPValorPago_Enabled ;
-      private int subGridfacturaelectronica_mediospago_Selectioncolor ;
-      private int subGridfacturaelectronica_mediospago_Hoveringcolor ;
-      private decimal A94MPValorPago ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
-      private string sStyleString ;
-      private string sMode83 ;
-      private string edtMPNroLinMP_Internalname ;
-      private string A92MPGlosaMP ;
       private short nGXsfl_572_idx ;
       private string sGXsfl_572_idx ;
       /// <summary>

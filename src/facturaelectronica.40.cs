@@ -1,13 +1,9 @@
-using GeneXus.Cryptography;
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Procedure;
-using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class facturaelectronica : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

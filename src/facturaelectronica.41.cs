@@ -9,23 +9,10 @@ using System.Web.Services.Protocols;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Controller;
-using GeneXus.Server;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Db;
-using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Data;
-using GeneXus.WebServices;
-using GeneXus.WebServices.WSToken;
-using GeneXus.WebServices.WSSession;
-using GeneXus.Metadata;
 namespace GeneXus.Programs {
    public partial class facturaelectronica : GXDataArea, IRequiresSessionState
    {

@@ -8,17 +8,10 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.DataAccess;
-using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 namespace GeneXus.Programs {
    public partial class facturaelectronica : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

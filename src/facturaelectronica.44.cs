@@ -1,8 +1,5 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Http;
 using System;
 using GeneXus.WebControls;

@@ -3,22 +3,10 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Management;
-using GeneXus.Metadata;
-using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 namespace GeneXus.Programs {
 	public partial class facturaelectronica : GXDataArea, IRequiresSessionState
 	{

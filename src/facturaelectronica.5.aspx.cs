@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
 using System;
 using System.Web;

@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Http;
    using GeneXus.Utils;
-   using GeneXus.Http.Server;
    using System.Web.SessionState;
    
    public partial class facturaelectronica : GXDataArea, IRequiresSessionState

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Data;
 using GeneXus.Http;
 

@@ -1,11 +1,6 @@
-using GeneXus.Configuracion;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using System;
 using System.Web.SessionState;

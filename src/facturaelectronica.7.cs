@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
@@ -472,6 +471,7 @@ namespace GeneXus.Programs
          // The transaction context is read from session. Both insert ids start at zero, which
          // means not preset, before any value from the context applies.
          AV12TrnContext.FromXml(AV13WebSession.Get("TrnContext"), "");
+         AV10Context.FromXml(AV13WebSession.Get("Context"), "");
          AV14Insert_SobreId = 0;
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV14Insert_SobreId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV14Insert_SobreId), 10, 0)));
          AV16Insert_SobreEEId = 0;

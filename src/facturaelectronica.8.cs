@@ -1,9 +1,6 @@
 using System;
 using System.Drawing.Imaging;
 using GeneXus.Application;
-using GeneXus.Cryptography;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using System.Web;
 using System.Web.UI;
 using System.Web.SessionState;
@@ -11,11 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Data;
-using com.genexus.reorganization;
 namespace GeneXus.Programs {
 	public partial class facturaelectronica : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{

@@ -1,10 +1,6 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;

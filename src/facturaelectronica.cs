@@ -3913,6 +3913,22 @@ namespace GeneXus.Programs {
       private SdtContext AV10Context ;
       private SdtTransactionContext AV12TrnContext ;
       private SdtTransactionContext_Attribute AV15TrnContextAtt ;
+      private short nGXsfl_211_idx=1 ;
+      private short nGXsfl_404_idx=1 ;
+      private short nGXsfl_499_idx=1 ;
+      private short nGXsfl_519_idx=1 ;
+      private short nGXsfl_558_idx=1 ;
+      private short nGXsfl_584_idx=1 ;
+      private short nGXsfl_878_idx=1 ;
+      private short nGXsfl_888_idx=1 ;
+      private string sGXsfl_211_idx="0001" ;
+      private string sGXsfl_404_idx="0001" ;
+      private string sGXsfl_499_idx="0001" ;
+      private string sGXsfl_519_idx="0001" ;
+      private string sGXsfl_558_idx="0001" ;
+      private string sGXsfl_584_idx="0001" ;
+      private string sGXsfl_878_idx="0001" ;
+      private string sGXsfl_888_idx="0001" ;
    }
 
 }

@@ -4,10 +4,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

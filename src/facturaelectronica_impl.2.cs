@@ -1,10 +1,7 @@
 using GeneXus;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Search;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using System;

@@ -1,32 +1,10 @@
-using GeneXus.Mime;
-using GeneXus.Http.Server;
-using GeneXus.Metadata;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Messaging;
-using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.Drawing;
-using GeneXus.Printer;
-using GeneXus.XML;
-using GeneXus.WebServices;
-using GeneXus.HttpHandlerFactory;
-using GeneXus.Web.Notifications;
 using System.Web.Security;
 namespace GeneXus.Programs {
 	public partial class facturaelectronica : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState

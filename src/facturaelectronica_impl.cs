@@ -6,20 +6,12 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Security;
 using System.Xml.Serialization;
-using GeneXus.Configuration;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.P2PService;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Validation;
-using GeneXus.Management;
 using GeneXus.Programs;
 using GeneXus.WebControls;
-using GeneXus.Programs.P2PService;
 namespace GeneXus.Programs {
    public partial class facturaelectronica : GXDataArea, IRequiresSessionState
    {

@@ -1,0 +1,148 @@
+using System;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Http;
+namespace GeneXus.Programs {
+   public partial class facturaelectronica : GXDataArea , System.Web.SessionState.IRequiresSessionState, IHttpHandler
+   {
+      public facturaelectronica( )
+      {
+         context = new GxContext(  );
+         IsMain = true;
+      }
+
+      public bool IsReusable
+      {
+         get {
+            return false ;
+         }
+
+      }
+
+      public void ProcessRequest( HttpContext httpContext )
+      {
+         webExecute( ) ;
+      }
+
+      /// <summary>
+      /// The request: INITTRN answers an ajax call by itself; any other request (a plain one or an
+      /// ajax event) starts the page, runs the posted event and draws the form, unless the page
+      /// asked to go elsewhere. The cursors are closed and the answer sent in every case.
+      /// </summary>
+      protected void webExecute( )
+      {
+         initialize( ) ;
+         INITENV( ) ;
+         INITTRN( ) ;
+         if ( ( GxWebError == 0 ) && ( context.httpAjaxContext.AjaxMode != 1 ) )
+         {
+            standaloneStartupServer( ) ;
+            if ( String.IsNullOrEmpty( context.wjLoc) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) )
+            {
+               dispatchEvents( ) ;
+            }
+            if ( String.IsNullOrEmpty( context.wjLoc) || isAjaxCallMode( ) )
+            {
+               Draw( ) ;
+               RenderHtmlCloseForm( ) ;
+            }
+            else
+            {
+               context.HttpContext.Response.Redirect( context.wjLoc, false);
+            }
+         }
+         cleanup( ) ;
+      }
+
+      /// <summary>
+      /// Runs the event the form was posted with (the pressed button's name in "_EventName").
+      /// </summary>
+      protected void dispatchEvents( )
+      {
+         sEvt = cgiGet( "_EventName");
+         EvtGridId = cgiGet( "_EventGridId");
+         context.wbHandled = 1;
+         if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+         {
+            btn_enter( ) ;
+         }
+         else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+         {
+            btn_delete( ) ;
+         }
+         else if ( StringUtil.StrCmp(sEvt, "CHECK") == 0 )
+         {
+            nKeyPressed = 3;
+            CONFIRM_010( ) ;
+         }
+         else if ( StringUtil.StrCmp(sEvt, "ADDLINES") == 0 )
+         {
+            nKeyPressed = 4;
+            addLines( ) ;
+         }
+         else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+            {
+               InitAll0173( ) ;
+            }
+            else
+            {
+               getEqualNoModal( ) ;
+            }
+         }
+         else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+         {
+            move_next( ) ;
+            getByPrimaryKey( ) ;
+         }
+         else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+         {
+            move_previous( ) ;
+            getByPrimaryKey( ) ;
+         }
+         else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+         {
+            ScanStart0173( ) ;
+            ScanEnd0173( ) ;
+            getByPrimaryKey( ) ;
+         }
+         else
+         {
+            context.wbHandled = 0;
+         }
+      }
+
+      /// <summary>
+      /// Add lines: five more blank rows in the grid named in "_EventGridId", or in every grid.
+      /// </summary>
+      protected void addLines( )
+      {
+         short[] nBlankRcdUsr = new short[14];
+         string[] grids = new string[] {"Gridfacturaelectronica_emitelefonos", "Gridfacturaelectronica_totretencperceps", "Grid1", "Gridfacturaelectronica_detalle_detcoditems", "Gridfacturaelectronica_detalle_detsubdescuentos", "Gridfacturaelectronica_detalle_detsubrecargos", "Gridfacturaelectronica_detalle_detretencperceps", "Gridfacturaelectronica_subtotalinfo", "Gridfacturaelectronica_dscrcgglobal", "Gridfacturaelectronica_mediospago", "Gridfacturaelectronica_referencia", "Gridfacturaelectronica_motivoderechazo", "Gridfacturaelectronica_motivoderechazoee"};
+         for ( int i = 0 ; i < grids.Length ; i++ )
+         {
+            if ( String.IsNullOrEmpty( EvtGridId) || ( StringUtil.StrCmp(EvtGridId, grids[i]) == 0 ) )
+            {
+               nBlankRcdUsr[i] = 5;
+            }
+         }
+         nBlankRcdUsr74 = nBlankRcdUsr[0];
+         nBlankRcdUsr75 = nBlankRcdUsr[1];
+         nBlankRcdUsr76 = nBlankRcdUsr[2];
+         nBlankRcdUsr77 = nBlankRcdUsr[3];
+         nBlankRcdUsr78 = nBlankRcdUsr[4];
+         nBlankRcdUsr79 = nBlankRcdUsr[5];
+         nBlankRcdUsr80 = nBlankRcdUsr[6];
+         nBlankRcdUsr81 = nBlankRcdUsr[7];
+         nBlankRcdUsr82 = nBlankRcdUsr[8];
+         nBlankRcdUsr83 = nBlankRcdUsr[9];
+         nBlankRcdUsr84 = nBlankRcdUsr[10];
+         nBlankRcdUsr85 = nBlankRcdUsr[11];
+         nBlankRcdUsr86 = nBlankRcdUsr[12];
+      }
+
+   }
+
+}
