@@ -175,10 +175,10 @@ namespace GeneXus.Programs {
             SendRow0174( ) ;
             // The counter is a short, so nRC_Gridfacturaelectronica_emitelefonos must stay below
             // 32767. At 32767 the increment wraps to -32768 and the loop condition stays true.
-            nGXsfl_211_idx = (short)(nGXsfl_211_idx+1);
+            nGXsfl_211_idx = this.nGXsfl_211_idx = (short)(nGXsfl_211_idx+1);
             // Row suffixes are zero-padded to four digits, e.g. index 7 becomes "0007", giving
             // FEEMITELEFONO_0007. This must run before the name on the next line is rebuilt.
-            sGXsfl_211_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_211_idx), 4, 0)), 4, "0");
+            sGXsfl_211_idx = this.sGXsfl_211_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_211_idx), 4, 0)), 4, "0");
             // Renames the phone field for the next pass, so each SendRow0174 call writes under its
             // own row suffix.
             edtFEEMITelefono_Internalname = "FEEMITELEFONO_"+sGXsfl_211_idx;

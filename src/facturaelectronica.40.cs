@@ -231,10 +231,10 @@ namespace GeneXus.Programs {
             Grid1Row.AddGrid("Gridfacturaelectronica_detalle_detsubrecargos", Gridfacturaelectronica_detalle_detsubrecargosContainer);
             Grid1Row.AddGrid("Gridfacturaelectronica_detalle_detretencperceps", Gridfacturaelectronica_detalle_detretencpercepsContainer);
             // The index is widened to decimal before 1 is added and then narrowed back to short.
-            nGXsfl_424_idx = (short)(((decimal)(nGXsfl_424_idx))+1);
+            nGXsfl_424_idx = this.nGXsfl_424_idx = (short)(((decimal)(nGXsfl_424_idx))+1);
             // The suffix is padded to four digits, for example 7 becomes "0007". This matches the
             // suffix format that the rest of the screen expects.
-            sGXsfl_424_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_424_idx), 4, 0), 4, "0");
+            sGXsfl_424_idx = this.sGXsfl_424_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_424_idx), 4, 0), 4, "0");
             // The names are rebuilt for the next pass. This has to happen after the index moves,
             // or the next row would reuse the names of the row just sent.
             lblTextblockdetnrolindet_Internalname = "TEXTBLOCKDETNROLINDET_"+sGXsfl_424_idx ;

@@ -189,10 +189,10 @@ namespace GeneXus.Programs {
             dynload_actions( ) ;
             SendRow0177( ) ;
             // The index is a short, so a row count near its limit would overflow here.
-            nGXsfl_439_idx = (short)(nGXsfl_439_idx+1);
+            nGXsfl_439_idx = this.nGXsfl_439_idx = (short)(nGXsfl_439_idx+1);
             // The next row's suffix is the index left-padded to four digits, followed by the outer
             // row suffix. For example, index 12 with outer suffix "0003" gives "00120003".
-            sGXsfl_439_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_439_idx), 4, 0), 4, "0") + sGXsfl_424_idx;
+            sGXsfl_439_idx = this.sGXsfl_439_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_439_idx), 4, 0), 4, "0") + sGXsfl_424_idx;
             edtDETCodItemId_Internalname = "DETCODITEMID_"+sGXsfl_439_idx;
             edtDETTpoCod_Internalname = "DETTPOCOD_"+sGXsfl_439_idx;
             edtDETCod_Internalname = "DETCOD_"+sGXsfl_439_idx;

@@ -175,12 +175,12 @@ namespace GeneXus.Programs {
             // in place.
             dynload_actions( ) ;
             SendRow0179( ) ;
-            nGXsfl_519_idx = (short)(nGXsfl_519_idx+1);
+            nGXsfl_519_idx = this.nGXsfl_519_idx = (short)(nGXsfl_519_idx+1);
             // The row suffix is the new index left-padded to four digits followed by the parent
             // grid's row suffix, so a surcharge row's controls are unique across all parent rows.
             // For example, index 7 under a parent suffix of "0003" gives "00070003". Control names
             // have to keep this exact format to match the rows already on the page.
-            sGXsfl_519_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_519_idx), 4, 0)), 4, "0")+sGXsfl_424_idx;
+            sGXsfl_519_idx = this.sGXsfl_519_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_519_idx), 4, 0)), 4, "0")+sGXsfl_424_idx;
             edtDetRecargoId_Internalname = "DETRECARGOID_"+sGXsfl_519_idx ;
             edtDETRecargoTipo_Internalname = "DETRECARGOTIPO_"+sGXsfl_519_idx ;
             edtDETRecargoVal_Internalname = "DETRECARGOVAL_"+sGXsfl_519_idx ;

@@ -187,8 +187,8 @@ namespace GeneXus.Programs {
             SendRow0181( ) ;
             // Advance to the next row. The suffix is left-padded to four digits, so index 7 gives
             // "0007" and control name "SUBNROSTI_0007".
-            nGXsfl_547_idx = (short)(nGXsfl_547_idx+1);
-            sGXsfl_547_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_547_idx), 4, 0), 4, "0");
+            nGXsfl_547_idx = this.nGXsfl_547_idx = (short)(nGXsfl_547_idx+1);
+            sGXsfl_547_idx = this.sGXsfl_547_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_547_idx), 4, 0), 4, "0");
             // Rebuilt after the increment so the next SendRow0181 addresses the new row's
             // controls.
             edtSUBNroSTI_Internalname = "SUBNROSTI_"+sGXsfl_547_idx;

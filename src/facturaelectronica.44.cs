@@ -176,10 +176,10 @@ namespace GeneXus.Programs {
             InitRowCheckbox( chkFEFacturaEnUso, "FEFACTURAENUSO", chkFEFacturaEnUso_Internalname) ;
             dynload_actions( ) ;
             SendRow0182( ) ;
-            nGXsfl_558_idx = (short)(nGXsfl_558_idx+1);
+            nGXsfl_558_idx = this.nGXsfl_558_idx = (short)(nGXsfl_558_idx+1);
             // The suffix is the row index padded with zeros to 4 characters. For example, index 7
             // gives "0007", so the control becomes "DRGNROLINDR_0007".
-            sGXsfl_558_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_558_idx), 4, 0), 4, "0");
+            sGXsfl_558_idx = this.sGXsfl_558_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_558_idx), 4, 0), 4, "0");
             edtDRGNroLinDR_Internalname = "DRGNROLINDR_"+sGXsfl_558_idx;
             edtDRGTpoMovDR_Internalname = "DRGTPOMOVDR_"+sGXsfl_558_idx;
             edtDRGTpoDR_Internalname = "DRGTPODR_"+sGXsfl_558_idx;

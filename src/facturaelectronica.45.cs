@@ -188,10 +188,10 @@ namespace GeneXus.Programs {
             SendRow0184( ) ;
             // Advance to the next row. The internal names below must be rebuilt so the next row's
             // controls get their own suffix.
-            nGXsfl_584_idx = (short)(nGXsfl_584_idx+1);
+            nGXsfl_584_idx = this.nGXsfl_584_idx = (short)(nGXsfl_584_idx+1);
             // The suffix is zero-padded to 4 characters, for example index 7 becomes "0007" and 12
             // becomes "0012".
-            sGXsfl_584_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_584_idx), 4, 0)), 4, "0");
+            sGXsfl_584_idx = this.sGXsfl_584_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_584_idx), 4, 0)), 4, "0");
             edtREFNroLinRef_Internalname = "REFNROLINREF_"+sGXsfl_584_idx;
             edtREFIndGlobal_Internalname = "REFINDGLOBAL_"+sGXsfl_584_idx;
             edtREFTpoDocRef_Internalname = "REFTPODOCREF_"+sGXsfl_584_idx;

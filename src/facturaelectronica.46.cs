@@ -182,8 +182,8 @@ namespace GeneXus.Programs {
 				// The suffix is zero-padded to four digits. For example, index 7 gives "0007",
 				// which makes "FERECHAZOMOTIVO_0007". Names are rebuilt here so the next row's
 				// controls are unique.
-				nGXsfl_878_idx = (short)(nGXsfl_878_idx+1);
-				sGXsfl_878_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_878_idx), 4, 0), 4, "0");
+				nGXsfl_878_idx = this.nGXsfl_878_idx = (short)(nGXsfl_878_idx+1);
+				sGXsfl_878_idx = this.sGXsfl_878_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_878_idx), 4, 0), 4, "0");
 				edtFERechazoMotivo_Internalname = "FERECHAZOMOTIVO_"+sGXsfl_878_idx;
 				edtFERechazoGlosa_Internalname = "FERECHAZOGLOSA_"+sGXsfl_878_idx;
 				edtFERechazoDescripcion_Internalname = "FERECHAZODESCRIPCION_"+sGXsfl_878_idx;

@@ -176,10 +176,10 @@ namespace GeneXus.Programs
 				chkFEFacturaEnUso.CheckedValue = "false";
 				dynload_actions( ) ;
 				SendRow0186( ) ;
-				nGXsfl_888_idx = (short)(nGXsfl_888_idx+1);
+				nGXsfl_888_idx = this.nGXsfl_888_idx = (short)(nGXsfl_888_idx+1);
 				// The index is left-padded to 4 digits, for example 7 -> "0007", giving control
 				// names such as "FERECHAZOEEMOTIVO_0007".
-				sGXsfl_888_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_888_idx), 4, 0), 4, "0");
+				sGXsfl_888_idx = this.sGXsfl_888_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_888_idx), 4, 0), 4, "0");
 				edtFERechazoEEMotivo_Internalname = "FERECHAZOEEMOTIVO_"+sGXsfl_888_idx;
 				edtFERechazoEEGlosa_Internalname = "FERECHAZOEEGLOSA_"+sGXsfl_888_idx;
 				edtFERechazoEEDescripcion_Internalname = "FERECHAZOEEDESCRIPCION_"+sGXsfl_888_idx;

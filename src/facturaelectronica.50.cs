@@ -13,7 +13,7 @@ namespace GeneXus.Programs
       /// on a POST): the page head, the opening form tag, the toolbar and the form's layout tables
       /// with every header control, grid and button. RenderHtmlCloseForm writes the hidden fields
       /// and closes the form afterwards. Buttons post the form with their event name in the field
-      /// "_EventName" (ENTER, CHECK, CANCEL, DELETE, FIRST, PREVIOUS, NEXT, LAST, SELECT).
+      /// "_EventName" (ENTER, CHECK, CANCEL, DELETE, FIRST, PREVIOUS, NEXT).
       /// </summary>
       protected void Draw( )
       {
@@ -31,8 +31,6 @@ namespace GeneXus.Programs
          DrawToolbarButton( imgBtn_first_Internalname, "|<", "FIRST", imgBtn_first_Visible, 1, imgBtn_first_separator_Internalname, imgBtn_first_separator_Visible) ;
          DrawToolbarButton( imgBtn_previous_Internalname, "<", "PREVIOUS", imgBtn_previous_Visible, 1, imgBtn_previous_separator_Internalname, imgBtn_previous_separator_Visible) ;
          DrawToolbarButton( imgBtn_next_Internalname, ">", "NEXT", imgBtn_next_Visible, 1, imgBtn_next_separator_Internalname, imgBtn_next_separator_Visible) ;
-         DrawToolbarButton( imgBtn_last_Internalname, ">|", "LAST", imgBtn_last_Visible, 1, imgBtn_last_separator_Internalname, imgBtn_last_separator_Visible) ;
-         DrawToolbarButton( imgBtn_select_Internalname, "Seleccionar", "SELECT", imgBtn_select_Visible, 1, imgBtn_select_separator_Internalname, imgBtn_select_separator_Visible) ;
          DrawToolbarButton( imgBtn_enter2_Internalname, "Confirmar", "ENTER", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, imgBtn_enter2_separator_Internalname, imgBtn_enter2_separator_Visible) ;
          DrawToolbarButton( imgBtn_cancel2_Internalname, "Cancelar", "CANCEL", imgBtn_cancel2_Visible, 1, imgBtn_cancel2_separator_Internalname, imgBtn_cancel2_separator_Visible) ;
          DrawToolbarButton( imgBtn_delete2_Internalname, "Eliminar", "DELETE", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, imgBtn_delete2_separator_Internalname, imgBtn_delete2_separator_Visible) ;
@@ -142,6 +140,10 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "<td>") ;
          // Check validates without saving; it goes with the confirm button.
          GxWebStd.gx_button_ctrl( context, "BTN_CHECK", "Verificar", "CHECK", bttBtn_enter_Visible, 1, "BtnCheck");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         // Add lines: five more blank rows in every grid.
+         GxWebStd.gx_button_ctrl( context, "BTN_ADDLINES", "Agregar líneas", "ADDLINES", bttBtn_enter_Visible, 1, "BtnAddLines");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "CANCEL", bttBtn_cancel_Visible, 1, "BtnCancel");

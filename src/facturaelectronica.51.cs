@@ -5,6 +5,7 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Http;
    using GeneXus.WebControls;
+   using GeneXus.Utils;
 
    public partial class facturaelectronica : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
@@ -2509,6 +2510,7 @@ namespace GeneXus.Programs {
          AV10Context = new SdtContext( context);
          AV12TrnContext = new SdtTransactionContext( context);
          AV15TrnContextAtt = new SdtTransactionContext_Attribute( context);
+         isValidOutput = new GxUnknownObjectCollection();
          AV17Pgmname = "FacturaElectronica";
       }
 

@@ -44,6 +44,10 @@ namespace GeneXus.Programs {
             }
             if ( String.IsNullOrEmpty( context.wjLoc) || isAjaxCallMode( ) )
             {
+               if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
+               {
+                  DisableAttributes0173( ) ;
+               }
                Draw( ) ;
                RenderHtmlCloseForm( ) ;
             }

@@ -179,10 +179,10 @@ namespace GeneXus.Programs {
 				chkFEFacturaEnUso.CheckedValue = "false" ;
 				dynload_actions( ) ;
 				SendRow0180( ) ;
-				nGXsfl_529_idx = (short)(nGXsfl_529_idx+1) ;
+				nGXsfl_529_idx = this.nGXsfl_529_idx = (short)(nGXsfl_529_idx+1) ;
 				// The suffix is the 4-digit zero-padded row index followed by the parent grid's
 				// row suffix. For example, row 3 under parent suffix "0002" gives "00030002".
-				sGXsfl_529_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_529_idx), 4, 0), 4, "0") + sGXsfl_424_idx ;
+				sGXsfl_529_idx = this.sGXsfl_529_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_529_idx), 4, 0), 4, "0") + sGXsfl_424_idx ;
 				// Names are rebuilt after the suffix changes so that the next row's controls get
 				// the new suffix.
 				edtDetRetPercId_Internalname = "DETRETPERCID_"+sGXsfl_529_idx ;

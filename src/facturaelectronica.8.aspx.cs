@@ -176,10 +176,10 @@ namespace GeneXus.Programs {
             SendRow0183( ) ;
             // The index advances only after SendRow0183, so each row is sent under the names built
             // for its own index.
-            nGXsfl_572_idx = (short)(nGXsfl_572_idx+1);
+            nGXsfl_572_idx = this.nGXsfl_572_idx = (short)(nGXsfl_572_idx+1);
             // The suffix is zero-padded to four digits. For example, index 7 gives "0007" and the
             // name "MPCODMP_0007".
-            sGXsfl_572_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_572_idx), 4, 0)), 4, "0");
+            sGXsfl_572_idx = this.sGXsfl_572_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_572_idx), 4, 0)), 4, "0");
             edtMPNroLinMP_Internalname = "MPNROLINMP_"+sGXsfl_572_idx;
             edtMPCodMP_Internalname = "MPCODMP_"+sGXsfl_572_idx;
             edtMPGlosaMP_Internalname = "MPGLOSAMP_"+sGXsfl_572_idx;

@@ -200,12 +200,12 @@ namespace GeneXus.Programs
                                  SendRow0178( ) ;
                                  // The control names are rebuilt just below, after the increment,
                                  // so the next row's controls do not reuse this row's ids.
-                                 nGXsfl_499_idx = (short)((short)(nGXsfl_499_idx+1));
+                                 nGXsfl_499_idx = this.nGXsfl_499_idx = (short)((short)(nGXsfl_499_idx+1));
                                  // The row suffix is the row number left-padded to four digits,
                                  // followed by the enclosing grid's suffix sGXsfl_424_idx. For
                                  // example, row 3 with an outer suffix of "0001" gives "00030001".
                                  // The first row uses the sGXsfl_499_idx passed in as it is.
-                                 sGXsfl_499_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_499_idx), 4, 0), 4, "0") + sGXsfl_424_idx;
+                                 sGXsfl_499_idx = this.sGXsfl_499_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_499_idx), 4, 0), 4, "0") + sGXsfl_424_idx;
                                  edtDETDescId_Internalname = "DETDESCID_" + sGXsfl_499_idx;
                                  edtDETDescTipo_Internalname = "DETDESCTIPO_" + sGXsfl_499_idx;
                                  edtDETDescVal_Internalname = "DETDESCVAL_" + sGXsfl_499_idx;

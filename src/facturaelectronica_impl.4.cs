@@ -173,10 +173,10 @@ namespace GeneXus.Programs
             // Runs after all lists and checkboxes are configured, and before the row is written.
             dynload_actions( ) ;
             SendRow0175( ) ;
-            nGXsfl_404_idx = (short)(nGXsfl_404_idx+1);
+            nGXsfl_404_idx = this.nGXsfl_404_idx = (short)(nGXsfl_404_idx+1);
             // The next row's suffix is the index padded to four digits with zeros. For example, 7
             // becomes "0007", giving "TOTCODRET_0007".
-            sGXsfl_404_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_404_idx), 4, 0)), 4, "0");
+            sGXsfl_404_idx = this.sGXsfl_404_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_404_idx), 4, 0)), 4, "0");
             // Recomputed after the increment so the next pass, or none if the loop ends, uses the
             // new suffix.
             edtTOTRetencPercepsId_Internalname = "TOTRETENCPERCEPSID_"+sGXsfl_404_idx;

@@ -160,13 +160,16 @@ namespace GeneXus.Http
       protected void setAjaxEventMode() => context.httpAjaxContext.AjaxMode = 2;
       protected bool isAjaxCallMode() => context.httpAjaxContext.AjaxMode != 0;
 
-      /// <summary>Runs the page's public method of that name with the next URL parameters,
-      /// converted to its parameter types (numbers by NumberUtil.Val, dates by ParseDateParm).</summary>
+      /// <summary>Runs the page's public validation handler of that name (Valid_*, declared by the
+      /// page, returning nothing) with the next URL parameters, converted to its parameter types
+      /// (numbers by NumberUtil.Val, dates by ParseDateParm). Any other name (cleanup, ScanStart...,
+      /// an override of this class) is refused with status 400.</summary>
       protected void dyncall( string name)
       {
          MethodInfo m = null;
          foreach ( MethodInfo x in GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance) )
-            if ( x.Name == name && x.ReturnType == typeof(void) && x.DeclaringType.IsSubclassOf(typeof(GXDataArea)) &&
+            if ( x.Name == name && name.StartsWith("Valid_", StringComparison.Ordinal) && x.ReturnType == typeof(void) &&
+                 x.DeclaringType.IsSubclassOf(typeof(GXDataArea)) && x.GetBaseDefinition().DeclaringType == x.DeclaringType &&
                  Array.TrueForAll(x.GetParameters(), p => parmTypes.Contains(p.ParameterType)) )
                m = x;
          object[] args = null;
@@ -192,6 +195,7 @@ namespace GeneXus.Http
          if ( args == null )
          {
             context.GX_webresponse.StatusCode = 400;
+            context.ResponseContentType("application/json");
             GX_msglist.addItem("Llamada no válida: " + name, 1, "");
             context.GX_webresponse.AddString(GX_msglist.ToJavascriptSource());
             return;
@@ -299,8 +303,10 @@ namespace GeneXus.Http
                                  HttpUtility.HtmlAttributeEncode(action) + "\" class=\"Form\" novalidate>");
       }
 
-      /// <summary>Sends the response: for an ajax event first the JSON answer, for a page whose
-      /// head was written first "&lt;/body&gt;&lt;/html&gt;".</summary>
+      /// <summary>Sends the response: for an ajax event first the JSON answer; for an ajax call the
+      /// raw text the page wrote, with the messages it added (if any) as JSON in the GX-Messages
+      /// header (non-ASCII escaped as \uXXXX); for a page whose head was written first
+      /// "&lt;/body&gt;&lt;/html&gt;".</summary>
       protected void flushBuffer()
       {
          if ( context.httpAjaxContext.AjaxMode == 2 && !answered )
@@ -308,6 +314,13 @@ namespace GeneXus.Http
             answered = true;
             context.ResponseContentType("application/json");
             context.GX_webresponse.AddString(context.httpAjaxContext.ToJSonString(true));
+         }
+         else if ( context.httpAjaxContext.AjaxMode == 1 && !answered )
+         {
+            answered = true;
+            if ( GX_msglist.Count > 0 )
+               context.GX_webresponse.AppendHeader("GX-Messages", System.Text.RegularExpressions.Regex.Replace(GX_msglist.ToJavascriptSource(), "[^\\x20-\\x7e]",
+                                                   c => "\\u" + ((int)c.Value[0]).ToString("x4")));
          }
          else if ( !context.isAjaxRequest() && context.HtmlHeadersWritten && !bodyClosed )
          {
