@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.IO;
-using System.Text;
 using System.Xml;
 using GeneXus.Application;
 namespace GeneXus.Programs {
@@ -59,20 +58,6 @@ namespace GeneXus.Programs {
             }
          }
          return true ;
-      }
-
-      public string ToXml( )
-      {
-         StringBuilder sb = new StringBuilder();
-         XmlWriterSettings settings = new XmlWriterSettings();
-         settings.OmitXmlDeclaration = true;
-         using ( XmlWriter writer = XmlWriter.Create( sb, settings) )
-         {
-            writer.WriteStartElement( "Context");
-            writer.WriteElementString( "EmpresaId", gxTv_SdtContext_Empresaid.ToString( CultureInfo.InvariantCulture));
-            writer.WriteEndElement();
-         }
-         return sb.ToString() ;
       }
 
       /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
 using System.Xml;
 using GeneXus.Application;
 namespace GeneXus.Programs {
@@ -105,27 +104,6 @@ namespace GeneXus.Programs {
             }
          }
          return true ;
-      }
-
-      public string ToXml( )
-      {
-         StringBuilder sb = new StringBuilder();
-         XmlWriterSettings settings = new XmlWriterSettings();
-         settings.OmitXmlDeclaration = true;
-         using ( XmlWriter writer = XmlWriter.Create( sb, settings) )
-         {
-            writer.WriteStartElement( "TransactionContext");
-            writer.WriteElementString( "TransactionName", gxTv_SdtTransactionContext_Transactionname);
-            writer.WriteElementString( "CallerOnDelete", (gxTv_SdtTransactionContext_Callerondelete ? "true" : "false"));
-            writer.WriteStartElement( "Attributes");
-            for ( int i = 1 ; i <= gxTv_SdtTransactionContext_Attributes.Count ; i++ )
-            {
-               ((SdtTransactionContext_Attribute)gxTv_SdtTransactionContext_Attributes.Item( i)).Write( writer);
-            }
-            writer.WriteEndElement();
-            writer.WriteEndElement();
-         }
-         return sb.ToString() ;
       }
 
       private string gxTv_SdtTransactionContext_Transactionname ;

@@ -22,7 +22,7 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" enctype=\"multipart/form-data\" action=\""+HttpUtility.HtmlAttributeEncode( ((context.HttpContext==null) ? "" : context.HttpContext.Request.RawUrl))+"\" class=\"Form\" novalidate>") ;
          // The first submit button of a form is the one the Enter key presses: Enter confirms,
          // as nKeyPressed 1 ("Enter key processing") expects, and never moves the toolbar.
-         context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\""+((bttBtn_enter_Visible!=0) ? "ENTER" : "")+"\" tabindex=\"-1\" style=\"position:absolute;left:-10000px\"></button>") ;
+         context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\""+(((bttBtn_enter_Visible!=0)&&(imgBtn_enter2_Enabled!=0)) ? "ENTER" : "")+"\" tabindex=\"-1\" style=\"position:absolute;left:-10000px\"></button>") ;
          /* Toolbar */
          GxWebStd.gx_div_start( context, divSectiontoolbar_Internalname, "Section", 1);
          GxWebStd.gx_table_start( context, tblTabletoolbar_Internalname, "Table", 1);
@@ -135,7 +135,7 @@ namespace GeneXus.Programs
          GxWebStd.gx_table_start( context, tblTable1_Internalname, "Table", 1);
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "ENTER", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "ENTER", bttBtn_enter_Visible, imgBtn_enter2_Enabled, "BtnEnter");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          // Check validates without saving; it goes with the confirm button.

@@ -67,7 +67,12 @@ namespace GeneXus.Programs {
          sEvt = cgiGet( "_EventName");
          EvtGridId = cgiGet( "_EventGridId");
          context.wbHandled = 1;
-         if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+         if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 && ( ( StringUtil.StrCmp(sEvt, "ENTER") == 0 ) || ( StringUtil.StrCmp(sEvt, "DELETE") == 0 ) ) )
+         {
+            /* Display mode confirms and deletes nothing. */
+            context.wbHandled = 0;
+         }
+         else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
          {
             btn_enter( ) ;
          }

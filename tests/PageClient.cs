@@ -10,7 +10,7 @@ using Npgsql;
 namespace Tests
 {
    /// <summary>A browser of the page as the host serves it (scripts/host.sh): signs in, reads the form
-   /// (its inputs, selects and, as the page's script does, each grid's cells from its ContainerData)
+   /// (its named inputs, textareas, selects and, as the page's script does, each grid's cells from its ContainerData)
    /// and posts it back.</summary>
    public class PageClient
    {
@@ -81,8 +81,13 @@ namespace Tests
             if ( name.EndsWith("ContainerData") )
                Cells(WebUtility.HtmlDecode(value), f);
          }
+         foreach ( Match m in Regex.Matches(html, "<textarea\\b([^>]*)>(.*?)</textarea>", RegexOptions.Singleline) )
+            if ( Attr(m.Groups[1].Value, "name") != null )
+               add(Attr(m.Groups[1].Value, "name"), m.Groups[2].Value);
          foreach ( Match m in Regex.Matches(html, "<select\\b([^>]*)>(.*?)</select>", RegexOptions.Singleline) )
          {
+            if ( Attr(m.Groups[1].Value, "name") == null )
+               continue;
             Match o = Regex.Match(m.Groups[2].Value, "<option\\b[^>]*\\bselected\\b[^>]*>");
             if ( !o.Success )
                o = Regex.Match(m.Groups[2].Value, "<option\\b[^>]*>");
