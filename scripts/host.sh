@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
-# Hosts the page: builds, deploys web/ and the DLLs into .run/www, runs the Mono FastCGI server and
-# nginx on 127.0.0.1. `start` prints the URL; `stop` ends both by their PIDs.
+# Hosts the page: starts the project's PostgreSQL (scripts/pg.sh), builds, deploys web/ and the DLLs into
+# .run/www, runs the Mono FastCGI server and nginx on 127.0.0.1. `start` prints the URL; `stop` ends
+# both by their PIDs and stops PostgreSQL.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 run=$PWD/.run; www=$run/www; port=${FE_PORT:-18080}; fcgi=${FE_FCGI_PORT:-19000}
@@ -10,9 +11,10 @@ stop() {
    done
 }
 case "${1:-start}" in
-stop) stop ;;
+stop) stop; bash scripts/pg.sh stop ;;
 start)
    stop
+   bash scripts/pg.sh start
    dotnet build src/facturaelectronica.csproj -nologo -v q
    mkdir -p "$www/bin" "$run/nginx"
    cp -r web/. "$www/"

@@ -1,6 +1,5 @@
 // Stand-in for the runtime library the page was written against: encryption (Crypto).
 using System;
-using System.Configuration;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -13,13 +12,9 @@ namespace GeneXus.Encryption
    /// </summary>
    public static class Crypto
    {
-      static readonly Lazy<string> serverKey = new Lazy<string>(() =>
-      {
-         string k = ConfigurationManager.AppSettings["ServerKey"];
-         return string.IsNullOrWhiteSpace(k) ? NewKey() : k.Trim();
-      });
+      static readonly Lazy<string> serverKey = new Lazy<string>(NewKey);
 
-      /// <summary>The server's key: the ServerKey app setting, or one made once per process.</summary>
+      /// <summary>The server's key, made once per process.</summary>
       public static string GetServerKey() => serverKey.Value;
 
       /// <summary>A new random key (32 hex digits) on every call.</summary>

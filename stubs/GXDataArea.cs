@@ -10,7 +10,6 @@ using System.Web;
 using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 
 namespace GeneXus.Http
 {
@@ -32,8 +31,7 @@ namespace GeneXus.Http
       bool ajaxCommandDecrypted, ajaxCommandEncrypted, answered, bodyClosed;
       static readonly char[] cipherChars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789-_+/".ToCharArray();
       readonly List<string> styleSheets = new List<string>();
-      static readonly HashSet<Type> parmTypes = new HashSet<Type> { typeof(string), typeof(bool), typeof(DateTime), typeof(decimal),
-         typeof(double), typeof(float), typeof(long), typeof(int), typeof(short), typeof(byte) };
+      static readonly HashSet<Type> parmTypes = new HashSet<Type> { typeof(long) };
 
       protected msglist GX_msglist => context.GX_msglist;
       /// <summary>The same object as context.httpAjaxContext.</summary>
@@ -43,14 +41,8 @@ namespace GeneXus.Http
       {
       }
 
-      /// <summary>Closes the form: the ajax key, components, server commands and state, then "&lt;/form&gt;".</summary>
       public virtual void RenderHtmlCloseForm()
       {
-         SendAjaxEncryptionKey();
-         SendComponentObjects();
-         SendServerCommands();
-         SendState();
-         context.WriteHtmlTextNl("</form>");
       }
 
       NameValueCollection Posted
@@ -119,7 +111,7 @@ namespace GeneXus.Http
       protected string formatLink( string link)
       {
          string app = context.HttpContext?.Request.ApplicationPath;
-         if ( app == null || link.StartsWith("/") || link.Contains("://") )
+         if ( app == null )
             return link;
          return app.TrimEnd('/') + "/" + link;
       }
@@ -161,9 +153,9 @@ namespace GeneXus.Http
       protected bool isAjaxCallMode() => context.httpAjaxContext.AjaxMode != 0;
 
       /// <summary>Runs the page's public validation handler of that name (Valid_*, declared by the
-      /// page, returning nothing) with the next URL parameters, converted to its parameter types
-      /// (numbers by NumberUtil.Val, dates by ParseDateParm). Any other name (cleanup, ScanStart...,
-      /// an override of this class) is refused with status 400.</summary>
+      /// page, returning nothing, taking longs) with the next URL parameters, read by
+      /// NumberUtil.Val. Any other name (cleanup, ScanStart..., an override of this class) is
+      /// refused with status 400.</summary>
       protected void dyncall( string name)
       {
          MethodInfo m = null;
@@ -181,10 +173,7 @@ namespace GeneXus.Http
                args = new object[ps.Length];
                for ( int i = 0; i < ps.Length; i++ )
                {
-                  Type t = ps[i].ParameterType;
-                  string v = GetNextPar();
-                  args[i] = t == typeof(string) ? v : t == typeof(bool) ? StringUtil.StrToBool(v) : t == typeof(DateTime) ? (object)context.localUtil.ParseDateParm(v)
-                          : Convert.ChangeType(NumberUtil.Val(v, "."), t, System.Globalization.CultureInfo.InvariantCulture);
+                  args[i] = Convert.ChangeType(NumberUtil.Val(GetNextPar(), "."), ps[i].ParameterType, System.Globalization.CultureInfo.InvariantCulture);
                }
             }
             catch ( OverflowException )
@@ -226,17 +215,12 @@ namespace GeneXus.Http
             GxWebStd.gx_hidden_field(context, "GX_CMP_OBJS", GxJson.Write(context.httpAjaxContext.GridNames));
       }
 
-      /// <summary>Hidden field GX_SRV_COMMANDS: JSON of the redirect (context.wjLoc) and the return the page asked for.</summary>
+      /// <summary>Hidden field GX_SRV_COMMANDS: JSON of the return the page asked for.</summary>
       protected void SendServerCommands()
       {
          if ( context.isAjaxRequest() )
             return;
          var cmds = new Dictionary<string, object>();
-         if ( !string.IsNullOrEmpty(context.wjLoc) )
-         {
-            cmds["redirect"] = context.wjLoc;
-            cmds["disableForm"] = context.wjLocDisableFrm;
-         }
          if ( context.nUserReturn != 0 )
             cmds["return"] = (context as GxContext)?.WebReturnParms ?? new object[0];
          GxWebStd.gx_hidden_field(context, "GX_SRV_COMMANDS", GxJson.Write(cmds));
@@ -260,22 +244,14 @@ namespace GeneXus.Http
 
       protected void AddStyleSheetFile( string file, string query) => AddStyleSheet(file + query);
 
-      protected void AddThemeStyleSheetFile( string themeFolder, string file, string query) =>
-         AddStyleSheet((string.IsNullOrEmpty(themeFolder) ? "" : themeFolder.TrimEnd('/') + "/") + file + query);
+      protected void AddThemeStyleSheetFile( string themeFolder, string file, string query) => AddStyleSheet(file + query);
 
-      void AddStyleSheet( string url)
-      {
-         if ( styleSheets.Contains(url) )
-            return;
-         styleSheets.Add(url);
-         if ( context.HtmlHeadersWritten )
-            context.WriteHtmlText(StyleSheetLink(url));
-      }
+      void AddStyleSheet( string url) => styleSheets.Add(url);
 
       static string StyleSheetLink( string url) => "<link rel=\"stylesheet\" type=\"text/css\" href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\"/>";
 
-      /// <summary>Writes the document head (meta tags, title, style sheets and scripts added so
-      /// far, the form's raw header HTML) and opens the body.</summary>
+      /// <summary>Writes the document head (meta tags, title, style sheets added so far, the
+      /// form's raw header HTML) and opens the body.</summary>
       protected void RenderHtmlHeaders( GXWebForm form)
       {
          context.WriteHtmlTextNl("<!DOCTYPE html>");
@@ -285,22 +261,10 @@ namespace GeneXus.Http
          context.WriteHtmlTextNl("<title>" + HttpUtility.HtmlEncode(form.Caption) + "</title>");
          foreach ( string s in styleSheets )
             context.WriteHtmlTextNl(StyleSheetLink(s));
-         foreach ( string s in context.JavascriptSources )
-            context.WriteHtmlTextNl("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(s) + "\"></script>");
          context.WriteHtmlTextNl(form.Headerrawhtml + "</head>");
-         string style = "background-color:#" + (form.Backcolor & 0xFFFFFF).ToString("X6") +
-                        (string.IsNullOrEmpty(form.Background) ? "" : ";background-image:url(" + form.Background + ")");
+         string style = "background-color:#" + (form.Backcolor & 0xFFFFFF).ToString("X6");
          context.WriteHtmlTextNl("<body style=\"" + HttpUtility.HtmlAttributeEncode(style) + "\">");
          context.HtmlHeadersWritten = true;
-      }
-
-      /// <summary>Opens the form, posting (multipart) back to the same URL.</summary>
-      protected void RenderHtmlOpenForm( GXWebForm form)
-      {
-         string id = string.IsNullOrEmpty(form.Internalname) ? "MAINFORM" : form.Internalname;
-         string action = context.HttpContext?.Request.RawUrl ?? "";
-         context.WriteHtmlTextNl("<form id=\"" + id + "\" name=\"" + id + "\" method=\"post\" enctype=\"multipart/form-data\" action=\"" +
-                                 HttpUtility.HtmlAttributeEncode(action) + "\" class=\"Form\" novalidate>");
       }
 
       /// <summary>Sends the response: for an ajax event first the JSON answer; for an ajax call the
@@ -358,46 +322,23 @@ namespace GeneXus.Http
    public interface IGxSession
    {
       string Get( string key);
-      void Set( string key, string value);
-      void Remove( string key);
    }
 
-   /// <summary>The ASP.NET session; outside a web request, a store kept per context.</summary>
+   /// <summary>The ASP.NET session; outside a web request, empty.</summary>
    public class GxWebSession : IGxSession
    {
-      static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IGxContext, Dictionary<string, string>> offline =
-         new System.Runtime.CompilerServices.ConditionalWeakTable<IGxContext, Dictionary<string, string>>();
       readonly System.Web.SessionState.HttpSessionState session;
-      readonly Dictionary<string, string> store;
 
       public GxWebSession( IGxContext context)
       {
          session = context.HttpContext?.Session;
-         if ( session == null )
-            store = offline.GetOrCreateValue(context);
       }
 
       public string Get( string key)
       {
          if ( session != null )
             return session[key] as string ?? "";
-         return store.TryGetValue(key, out string v) ? v : "";
-      }
-
-      public void Set( string key, string value)
-      {
-         if ( session != null )
-            session[key] = value ?? "";
-         else
-            store[key] = value ?? "";
-      }
-
-      public void Remove( string key)
-      {
-         if ( session != null )
-            session.Remove(key);
-         else
-            store.Remove(key);
+         return "";
       }
    }
 }

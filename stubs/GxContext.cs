@@ -1,7 +1,6 @@
 // Stand-in for the runtime library the page was written against: the request context (IGxContext, GxContext).
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Web;
 using GeneXus.Data;
 using GeneXus.Http;
@@ -37,9 +36,7 @@ namespace GeneXus.Application
       void SetDefaultTheme( string theme);
       string GetTheme();
       void CloseConnections();
-      /// <summary>Script includes added so far; those added before the page head is written go in it.</summary>
-      IList<string> JavascriptSources { get; }
-      /// <summary>Set once the page head is written; later script includes are written where they are added.</summary>
+      /// <summary>Set once the page head is written.</summary>
       bool HtmlHeadersWritten { get; set; }
    }
 
@@ -88,7 +85,6 @@ namespace GeneXus.Application
       public int wjLocDisableFrm { get; set; }
       public short wbGlbDoneStart { get; set; }
       public short wbHandled { get; set; }
-      public IList<string> JavascriptSources { get; } = new List<string>();
       public bool HtmlHeadersWritten { get; set; }
       /// <summary>What the page last gave setWebReturnParms (the values it returns to its caller).</summary>
       public object[] WebReturnParms { get; private set; } = new object[0];
@@ -110,8 +106,7 @@ namespace GeneXus.Application
 
       public string GetMessage( string id, object[] args)
       {
-         string text = messages.TryGetValue(id ?? "", out string t) ? t : id ?? "";
-         return string.Format(text, args ?? new object[0]);
+         return string.Format(messages[id], args ?? new object[0]);
       }
 
       /// <summary>HTML output; nothing is written while the request is an ajax one (its answer is JSON or raw text).</summary>
@@ -125,15 +120,9 @@ namespace GeneXus.Application
 
       public bool isAjaxRequest() => httpAjaxContext.AjaxMode != 0;
 
-      public void AddJavascriptSource( string src, string query)
-      {
-         string url = src + query;
-         if ( JavascriptSources.Contains(url) )
-            return;
-         JavascriptSources.Add(url);
-         if ( HtmlHeadersWritten )
-            WriteHtmlText("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(url) + "\"></script>");
-      }
+      /// <summary>A script include, written where it is added.</summary>
+      public void AddJavascriptSource( string src, string query) =>
+         WriteHtmlText("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(src + query) + "\"></script>");
 
       public string GetCookie( string name)
       {
@@ -143,20 +132,15 @@ namespace GeneXus.Application
          return c == null ? "" : HttpUtility.UrlDecode(c.Value ?? "");
       }
 
-      /// <summary>Sets a cookie (HttpOnly; path "/" when none; session cookie when expires is
-      /// MinValue). It is seen by GetCookie in the same request. Returns 0 when it went on the
-      /// response, 1 when there is no response and it is kept in memory only.</summary>
+      /// <summary>Sets a session cookie (HttpOnly, path "/"). It is seen by GetCookie in the same
+      /// request. Returns 0 when it went on the response, 1 when there is no response and it is
+      /// kept in memory only.</summary>
       public short SetCookie( string name, string value, string path, DateTime expires, string domain, int secure)
       {
          cookiesSet[name] = value ?? "";
          if ( http == null )
             return 1;
-         var c = new HttpCookie(name, HttpUtility.UrlEncode(value ?? "")) { Path = string.IsNullOrEmpty(path) ? "/" : path, HttpOnly = true, Secure = secure != 0 };
-         if ( expires != DateTime.MinValue )
-            c.Expires = expires;
-         if ( !string.IsNullOrEmpty(domain) )
-            c.Domain = domain;
-         http.Response.Cookies.Set(c);
+         http.Response.Cookies.Set(new HttpCookie(name, HttpUtility.UrlEncode(value ?? "")) { Path = "/", HttpOnly = true });
          return 0;
       }
 
@@ -175,11 +159,6 @@ namespace GeneXus.Application
 
       public void SetDefaultTheme( string theme) => defaultTheme = theme ?? "";
 
-      /// <summary>The Theme app setting when there is one, otherwise the default theme.</summary>
-      public string GetTheme()
-      {
-         string t = ConfigurationManager.AppSettings["Theme"];
-         return string.IsNullOrWhiteSpace(t) ? defaultTheme : t.Trim();
-      }
+      public string GetTheme() => defaultTheme;
    }
 }

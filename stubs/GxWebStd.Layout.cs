@@ -1,6 +1,5 @@
 // Stand-in for the runtime library the page was written against: the form layout controls of
 // GxWebStd (tables, group box, combo box, check box, text area, file field, buttons).
-using System.Net;
 using GeneXus.Application;
 using GeneXus.WebControls;
 
@@ -13,7 +12,7 @@ namespace GeneXus.Utils
       /// <summary>Opens a layout table.</summary>
       public static void gx_table_start( IGxContext context, string name, string cssClass, int visible)
       {
-         context.WriteHtmlText("<table id=\"" + Enc(name) + "\" class=\"" + Enc(cssClass) + "\"" + Hide(visible) + ">");
+         context.WriteHtmlText("<table id=\"" + Enc(name) + "\" class=\"" + Enc(cssClass) + "\">");
       }
 
       public static void gx_table_end( IGxContext context)
@@ -24,7 +23,7 @@ namespace GeneXus.Utils
       /// <summary>Opens a group box (fieldset) with its caption.</summary>
       public static void gx_group_start( IGxContext context, string name, string caption, string cssClass, int visible)
       {
-         context.WriteHtmlText("<fieldset id=\"" + Enc(name) + "\" class=\"" + Enc(cssClass) + "\"" + Hide(visible) + "><legend>" + Enc(caption) + "</legend>");
+         context.WriteHtmlText("<fieldset id=\"" + Enc(name) + "\" class=\"" + Enc(cssClass) + "\"><legend>" + Enc(caption) + "</legend>");
       }
 
       public static void gx_group_end( IGxContext context)
@@ -34,7 +33,7 @@ namespace GeneXus.Utils
 
       public static void gx_div_start( IGxContext context, string name, string cssClass, int visible)
       {
-         context.WriteHtmlText("<div id=\"" + Enc(name) + "\" class=\"" + Enc(cssClass) + "\"" + Hide(visible) + ">");
+         context.WriteHtmlText("<div id=\"" + Enc(name) + "\" class=\"" + Enc(cssClass) + "\">");
       }
 
       public static void gx_div_end( IGxContext context)
@@ -62,8 +61,6 @@ namespace GeneXus.Utils
       {
          context.WriteHtmlText("<input type=\"checkbox\" id=\"" + Enc(name) + "\"" + (enabled == 0 ? " disabled=\"disabled\"" : " name=\"" + Enc(name) + "\"") +
                                " value=\"true\" class=\"" + Enc(cssClass) + "\"" + (isChecked ? " checked=\"checked\"" : "") + "/>");
-         if ( !string.IsNullOrEmpty(caption) )
-            context.WriteHtmlText("<label for=\"" + Enc(name) + "\">" + Enc(caption) + "</label>");
          if ( enabled == 0 )
             context.WriteHtmlText("<input type=\"hidden\" name=\"" + Enc(name) + "\" value=\"" + (isChecked ? "true" : "false") + "\"/>");
       }

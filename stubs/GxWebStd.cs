@@ -21,52 +21,35 @@ namespace GeneXus.Utils
          context.WriteHtmlText("<input type=\"hidden\" name=\"" + Enc(name) + "\" id=\"" + Enc(name) + "\" value=\"" + Enc(value) + "\"/>");
       }
 
-      /// <summary>Response headers: no caching when cacheSeconds is 0 (else public for that many
-      /// seconds), and the content type and charset when given.</summary>
+      /// <summary>Response headers that turn caching off.</summary>
       public static void set_html_headers( IGxContext context, int cacheSeconds, string contentType, string charset)
       {
          var r = context.GX_webresponse;
-         if ( cacheSeconds > 0 )
-         {
-            r.AppendHeader("Cache-Control", "public");
-            r.AppendHeader("Expires", System.DateTime.UtcNow.AddSeconds(cacheSeconds).ToString("R"));
-         }
-         else
-         {
-            r.AppendHeader("Cache-Control", "no-cache");
-            r.AppendHeader("Pragma", "no-cache");
-            r.AppendHeader("Expires", "0");
-         }
-         if ( !string.IsNullOrEmpty(contentType) )
-            r.ContentType = contentType + (string.IsNullOrEmpty(charset) ? "" : "; charset=" + charset);
+         r.AppendHeader("Cache-Control", "no-cache");
+         r.AppendHeader("Pragma", "no-cache");
+         r.AppendHeader("Expires", "0");
       }
 
-      /// <summary>A text label (a span; a link when linkUrl is given). format 1 writes the caption as HTML.</summary>
+      /// <summary>A text label (a span).</summary>
       public static void gx_label_ctrl( IGxContext context, string name, string caption, string linkUrl, string linkTarget, string jsonclick,
                                         string events, string style, string cssClass, int tabIndex, string title, int visible, int enabled, int format, string helpFile)
       {
-         string text = format == 1 ? caption : Enc(caption);
-         if ( !string.IsNullOrEmpty(linkUrl) )
-            text = "<a href=\"" + Enc(linkUrl) + "\"" + (string.IsNullOrEmpty(linkTarget) ? "" : " target=\"" + Enc(linkTarget) + "\"") + ">" + text + "</a>";
-         context.WriteHtmlText("<span id=\"" + Enc(name) + "\" class=\"" + Enc(cssClass) + "\" style=\"" + Enc(style + (visible == 0 ? ";display:none" : "")) + "\"" +
-                               (string.IsNullOrEmpty(title) ? "" : " title=\"" + Enc(title) + "\"") + (enabled == 0 ? " data-disabled=\"1\"" : "") + " " + (events ?? "") + ">" + text + "</span>");
+         context.WriteHtmlText("<span id=\"" + Enc(name) + "\" class=\"" + Enc(cssClass) + "\" style=\"" + Enc(style + (visible == 0 ? ";display:none" : "")) + "\" " +
+                               (events ?? "") + ">" + Enc(caption) + "</span>");
       }
 
-      /// <summary>A one-line text input showing formattedValue (value when that is empty); read-only
-      /// with roClass when not enabled; width in widthUnit ("chr" = size), maxLength characters.</summary>
+      /// <summary>A one-line text input showing formattedValue; read-only with roClass when not
+      /// enabled; width characters wide, maxLength characters.</summary>
       public static void gx_single_line_edit( IGxContext context, string name, string value, string formattedValue, string events,
          string e5, string e6, string e7, string e8, string e9, string jsonclick, int tabIndex, string cssClass, string style, string roClass,
          int visible, int enabled, int p17, string inputType, string placeholder, int width, string widthUnit, int height, string heightUnit,
          int maxLength, int p25, int p26, int p27, int p28, int p29, int p30, bool p31, string p32, string align, string helpFile)
       {
-         string shown = string.IsNullOrEmpty(formattedValue) ? value : formattedValue;
          string css = enabled == 0 && !string.IsNullOrEmpty(roClass) ? roClass : cssClass;
-         string st = (style ?? "") + (string.IsNullOrEmpty(align) ? "" : ";text-align:" + align) + (visible == 0 ? ";display:none" : "") +
-                     (widthUnit == "chr" || width <= 0 ? "" : ";width:" + width + widthUnit);
-         context.WriteHtmlText("<input type=\"" + Enc(string.IsNullOrEmpty(inputType) ? "text" : inputType) + "\" id=\"" + Enc(name) + "\" name=\"" + Enc(name) +
-                               "\" value=\"" + Enc(shown) + "\"" + (widthUnit == "chr" && width > 0 ? " size=\"" + width + "\"" : "") +
-                               (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "") + " class=\"" + Enc(css) + "\" style=\"" + Enc(st) + "\"" +
-                               (string.IsNullOrEmpty(placeholder) ? "" : " placeholder=\"" + Enc(placeholder) + "\"") +
+         string st = (style ?? "") + ";text-align:" + align;
+         context.WriteHtmlText("<input type=\"text\" id=\"" + Enc(name) + "\" name=\"" + Enc(name) +
+                               "\" value=\"" + Enc(formattedValue) + "\" size=\"" + width + "\" maxlength=\"" + maxLength +
+                               "\" class=\"" + Enc(css) + "\" style=\"" + Enc(st) + "\"" +
                                (enabled == 0 ? " readonly=\"readonly\"" : "") + " " + (events ?? "") + "/>");
       }
    }

@@ -13,36 +13,25 @@ namespace GeneXus.Http
    {
       readonly System.Web.HttpContext http;
       readonly StringBuilder buffer = new StringBuilder();
-      string contentType = "text/html";
-      int statusCode = 200;
 
       public GxHttpResponse( System.Web.HttpContext http) { this.http = http; }
 
       /// <summary>Raw text for the response (not suppressed in ajax requests).</summary>
       public void AddString( string s) => buffer.Append(s);
 
-      /// <summary>Text written and not flushed yet.</summary>
-      public string Text => buffer.ToString();
-
-      public Dictionary<string, string> Headers { get; } = new Dictionary<string, string>();
-
       public string ContentType
       {
-         get => contentType;
          set
          {
-            contentType = value ?? "";
             if ( http != null )
-               http.Response.ContentType = contentType;
+               http.Response.ContentType = value ?? "";
          }
       }
 
       public int StatusCode
       {
-         get => statusCode;
          set
          {
-            statusCode = value;
             if ( http != null )
                http.Response.StatusCode = value;
          }
@@ -50,7 +39,6 @@ namespace GeneXus.Http
 
       public void AppendHeader( string name, string value)
       {
-         Headers[name] = value;
          if ( http == null )
             return;
          if ( name == "Cache-Control" )
@@ -59,7 +47,7 @@ namespace GeneXus.Http
             http.Response.AppendHeader(name, value);
       }
 
-      /// <summary>Writes the pending text to the HTTP response; outside a request it stays in Text.</summary>
+      /// <summary>Writes the pending text to the HTTP response; outside a request it stays in memory.</summary>
       public void Flush()
       {
          if ( http == null || buffer.Length == 0 )

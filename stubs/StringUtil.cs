@@ -15,18 +15,13 @@ namespace GeneXus.Utils
       public static string Trim( string s) => (s ?? "").Trim();
 
       /// <summary>Fixed-width number: rounded to dec decimals, decSep as the decimal mark,
-      /// thouSep between thousands, right-aligned in len characters (never cut).</summary>
+      /// right-aligned in len characters (never cut).</summary>
       public static string NToC( decimal value, int len, int dec, string decSep, string thouSep)
       {
          value = Math.Round(value, Math.Max(dec, 0), MidpointRounding.AwayFromZero);
          string s = Math.Abs(value).ToString("F" + Math.Max(dec, 0), CultureInfo.InvariantCulture);
          int dot = s.IndexOf('.');
          string ip = dot < 0 ? s : s.Substring(0, dot), fp = dot < 0 ? "" : s.Substring(dot + 1);
-         if ( !string.IsNullOrEmpty(thouSep) )
-         {
-            for ( int i = ip.Length - 3; i > 0; i -= 3 )
-               ip = ip.Insert(i, thouSep);
-         }
          string r = (value < 0 ? "-" : "") + ip + (fp.Length > 0 ? decSep + fp : "");
          return r.PadLeft(len);
       }
@@ -37,8 +32,7 @@ namespace GeneXus.Utils
       public static string PadL( string s, int len, string pad)
       {
          s = s ?? "";
-         char c = string.IsNullOrEmpty(pad) ? ' ' : pad[0];
-         return s.Length >= len ? s : new string(c, len - s.Length) + s;
+         return s.Length >= len ? s : new string(pad[0], len - s.Length) + s;
       }
 
       /// <summary>Ordinal comparison that ignores trailing blanks: 0 when equal, -1 or 1 otherwise.</summary>
@@ -59,7 +53,7 @@ namespace GeneXus.Utils
       public static decimal Val( string s, string decSep)
       {
          string t = (s ?? "").Trim();
-         char sep = string.IsNullOrEmpty(decSep) ? '.' : decSep[0];
+         char sep = decSep[0];
          var sb = new StringBuilder();
          int i = 0;
          if ( i < t.Length && (t[i] == '-' || t[i] == '+') )
@@ -91,7 +85,6 @@ namespace GeneXus.Utils
    public class GxStringCollection
    {
       readonly List<string> items = new List<string>();
-      public void Add( string s) => items.Add(s ?? "");
       public int Count => items.Count;
       public string Item( int index) => items[index - 1];
    }
@@ -101,19 +94,13 @@ namespace GeneXus.Utils
    {
       readonly List<object> items = new List<object>();
       public void Add( object item) => items.Add(item);
-      public int Count => items.Count;
 
-      /// <summary>Strings that hold a JSON object or array (e.g. a message list) are embedded
-      /// as they are; every other item is written as a JSON value.</summary>
+      /// <summary>Each item is the JSON text of a value (the page adds message lists), embedded as it is.</summary>
       public string ToJSonString()
       {
          var list = new List<object>();
          foreach ( object o in items )
-         {
-            string s = (o as string)?.Trim();
-            bool json = s != null && s.Length > 1 && ((s[0] == '{' && s[s.Length - 1] == '}') || (s[0] == '[' && s[s.Length - 1] == ']'));
-            list.Add(json ? new GxJson.Raw(s) : o);
-         }
+            list.Add(new GxJson.Raw((string)o));
          return GxJson.Write(list);
       }
    }
@@ -165,9 +152,7 @@ namespace GeneXus.Utils
             case null: sb.Append("null"); break;
             case Raw r: sb.Append(r.Text); break;
             case string s: sb.Append('"').Append(Escape(s)).Append('"'); break;
-            case char c: Write(sb, c.ToString()); break;
             case bool b: sb.Append(b ? "true" : "false"); break;
-            case DateTime d: Write(sb, d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)); break;
             case IDictionary dict:
                sb.Append('{');
                bool first = true;

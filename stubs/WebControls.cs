@@ -23,7 +23,6 @@ namespace GeneXus.WebControls
       public void AddObjectProperty( string name, string value) => properties[name] = value ?? "";
       public void AddColumnProperties( GXWebColumn column) => columns.Add(column);
       public void AddRow( GXWebRow row) => rows.Add(row);
-      public int RowCount => rows.Count;
 
       public string ToJavascriptSource() => GxJson.Write(ToJsonObject());
 
@@ -69,11 +68,10 @@ namespace GeneXus.WebControls
 
       public void AddColumnProperties( string type, int visible, bool isAjaxCallMode, object[] props)
       {
-         props = props ?? new object[0];
          cells.Add(new Dictionary<string, object>
          {
             { "type", type }, { "visible", visible },
-            { "name", props.Length > 0 ? props[0] : null }, { "value", props.Length > 1 ? props[1] : null }, { "props", props }
+            { "name", props[0] }, { "value", props[1] }, { "props", props }
          });
       }
 

@@ -12,12 +12,10 @@ namespace GeneXus.Data.NTier
    {
       public ParDef( string name, GxDbType type, bool nullable = false)
       {
-         Name = name;
          Type = type;
          Nullable = nullable;
       }
 
-      public string Name { get; }
       public GxDbType Type { get; }
       public bool Nullable { get; }
    }

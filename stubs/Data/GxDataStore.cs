@@ -80,12 +80,6 @@ namespace GeneXus.Data
          updated[Key(table)] = DateTime.UtcNow;
       }
 
-      /// <summary>UTC time of the last SetUpdated for that table, DateTime.MinValue if never.</summary>
-      public DateTime LastUpdated( string table)
-      {
-         return updated.TryGetValue(Key(table), out DateTime t) ? t : DateTime.MinValue;
-      }
-
       string Key( string table) => store + "/" + table.ToLowerInvariant();
    }
 }
