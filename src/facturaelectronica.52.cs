@@ -128,28 +128,24 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void addLines( )
       {
-         short[] nBlankRcdUsr = new short[14];
-         string[] grids = new string[] {"Gridfacturaelectronica_emitelefonos", "Gridfacturaelectronica_totretencperceps", "Grid1", "Gridfacturaelectronica_detalle_detcoditems", "Gridfacturaelectronica_detalle_detsubdescuentos", "Gridfacturaelectronica_detalle_detsubrecargos", "Gridfacturaelectronica_detalle_detretencperceps", "Gridfacturaelectronica_subtotalinfo", "Gridfacturaelectronica_dscrcgglobal", "Gridfacturaelectronica_mediospago", "Gridfacturaelectronica_referencia", "Gridfacturaelectronica_motivoderechazo", "Gridfacturaelectronica_motivoderechazoee"};
-         for ( int i = 0 ; i < grids.Length ; i++ )
-         {
-            if ( String.IsNullOrEmpty( EvtGridId) || ( StringUtil.StrCmp(EvtGridId, grids[i]) == 0 ) )
-            {
-               nBlankRcdUsr[i] = 5;
-            }
-         }
-         nBlankRcdUsr74 = nBlankRcdUsr[0];
-         nBlankRcdUsr75 = nBlankRcdUsr[1];
-         nBlankRcdUsr76 = nBlankRcdUsr[2];
-         nBlankRcdUsr77 = nBlankRcdUsr[3];
-         nBlankRcdUsr78 = nBlankRcdUsr[4];
-         nBlankRcdUsr79 = nBlankRcdUsr[5];
-         nBlankRcdUsr80 = nBlankRcdUsr[6];
-         nBlankRcdUsr81 = nBlankRcdUsr[7];
-         nBlankRcdUsr82 = nBlankRcdUsr[8];
-         nBlankRcdUsr83 = nBlankRcdUsr[9];
-         nBlankRcdUsr84 = nBlankRcdUsr[10];
-         nBlankRcdUsr85 = nBlankRcdUsr[11];
-         nBlankRcdUsr86 = nBlankRcdUsr[12];
+         nBlankRcdUsr74 = addedLines( "Gridfacturaelectronica_emitelefonos");
+         nBlankRcdUsr75 = addedLines( "Gridfacturaelectronica_totretencperceps");
+         nBlankRcdUsr76 = addedLines( "Grid1");
+         nBlankRcdUsr77 = addedLines( "Gridfacturaelectronica_detalle_detcoditems");
+         nBlankRcdUsr78 = addedLines( "Gridfacturaelectronica_detalle_detsubdescuentos");
+         nBlankRcdUsr79 = addedLines( "Gridfacturaelectronica_detalle_detsubrecargos");
+         nBlankRcdUsr80 = addedLines( "Gridfacturaelectronica_detalle_detretencperceps");
+         nBlankRcdUsr81 = addedLines( "Gridfacturaelectronica_subtotalinfo");
+         nBlankRcdUsr82 = addedLines( "Gridfacturaelectronica_dscrcgglobal");
+         nBlankRcdUsr83 = addedLines( "Gridfacturaelectronica_mediospago");
+         nBlankRcdUsr84 = addedLines( "Gridfacturaelectronica_referencia");
+         nBlankRcdUsr85 = addedLines( "Gridfacturaelectronica_motivoderechazo");
+         nBlankRcdUsr86 = addedLines( "Gridfacturaelectronica_motivoderechazoee");
+      }
+
+      protected short addedLines( string gridName )
+      {
+         return (short)(( String.IsNullOrEmpty( EvtGridId) || ( StringUtil.StrCmp(EvtGridId, gridName) == 0 ) ) ? 5 : 0) ;
       }
 
    }
