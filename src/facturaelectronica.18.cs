@@ -71,9 +71,8 @@ namespace GeneXus.Programs
 				Gx_mode = sMode76;
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
 			}
-			// In display and delete modes the fields stay read-only, so only editing modes get the
-			// extra disabling.
-			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 ) && ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 ) )
+			// Display and delete never allow editing.
+			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 			{
 				DisableAttributes0176( ) ;
 			}

@@ -112,6 +112,7 @@ namespace Tests
          Assert.Contains("disabled", Tag(b.Html, "FEIDDOCTIPOCFE"));
          Assert.Contains("disabled", Tag(b.Html, "FEFACTURAENUSO"));
          Assert.Equal("0", b.Form["FEEMITELEFONO_0001Enabled"]);
+         Assert.Equal("0", b.Form["DETNOMITEM_0001Enabled"]);
          Assert.False(Offers(b.Html, "ENTER"), "a confirm button in display mode");
       }
 
@@ -124,6 +125,7 @@ namespace Tests
          var b = new PageClient();
          b.Get(Url("UPD", 1));
          Assert.Equal("1", b.Form["nRcdExists_83_0001"]);
+         Assert.Equal("1", b.Form["DETNOMITEM_0001Enabled"]);
          b.Submit(Url("UPD", 1), "ENTER", ("FEIDDOCSERIE", "B"), ("FEIDDOCNRO", "456"),
                   ("FEEMITELEFONO_0002", "24000000"), ("nIsMod_74_0002", "1"),
                   ("DETNOMITEM_0001", "Tuerca"), ("nIsMod_76_0001", "1"),

@@ -4,7 +4,8 @@
 // it fills the div "<Grid>ContainerDiv" with one text input per cell, named as the page's ReadRow
 // methods read them (e.g. FEEMITELEFONO_0001), so the rows post back with the form. The row's hidden
 // fields (Z values, nRcdExists, nIsMod, nRcdDeleted, ...) are already in the form; editing a cell sets
-// the row's nIsMod field to 1 and the row's "delete" box sets its nRcdDeleted field.
+// to 1 the fields its change script marks (else the row's nIsMod) and the row's "delete" box sets its
+// nRcdDeleted field.
 (function () {
    "use strict";
 
@@ -60,8 +61,17 @@
       if (cell.visible === 0) {
          input.style.display = "none";
       }
-      if (modName) {
-         input.addEventListener("input", function () { setField(modName, "1"); });
+      // The cell's change script (props[3]) names the fields to mark: the row's nIsMod and, in a
+      // nested grid, its parent row's too.
+      var marks = [], re = /setControlValue\('([^']+)',1\)/g, m;
+      while ((m = re.exec(p[3] || "")) !== null) {
+         marks.push(m[1]);
+      }
+      if (marks.length === 0 && modName) {
+         marks.push(modName);
+      }
+      if (marks.length > 0) {
+         input.addEventListener("input", function () { marks.forEach(function (n) { setField(n, "1"); }); });
       }
       return input;
    }
