@@ -4,8 +4,8 @@
 // it fills the div "<Grid>ContainerDiv" with one text input per cell, named as the page's ReadRow
 // methods read them (e.g. FEEMITELEFONO_0001), so the rows post back with the form. The row's hidden
 // fields (Z values, nRcdExists, nIsMod, nRcdDeleted, ...) are already in the form; editing a cell sets
-// to 1 the fields its change script marks (else the row's nIsMod) and the row's "delete" box sets its
-// nRcdDeleted field.
+// to 1 the fields its change script marks (else the row's nIsMod), and the row's "delete" box sets its
+// nRcdDeleted field and marks the fields its cells' change scripts name.
 (function () {
    "use strict";
 
@@ -38,6 +38,19 @@
       return e;
    }
 
+   // A change script (a cell's props[3]) names the fields to mark: the row's nIsMod and, in a
+   // nested grid, its parent row's too; without one, the row's own nIsMod.
+   function marksOf(script, modName) {
+      var marks = [], re = /setControlValue\('([^']+)',1\)/g, m;
+      while ((m = re.exec(script || "")) !== null) {
+         marks.push(m[1]);
+      }
+      if (marks.length === 0 && modName) {
+         marks.push(modName);
+      }
+      return marks;
+   }
+
    // props: [0] name, [1] value, [2] formatted value, [11] class, [13] read-only class,
    // [15] enabled, [23] length, [32] alignment.
    function cellInput(cell, modName) {
@@ -61,15 +74,7 @@
       if (cell.visible === 0) {
          input.style.display = "none";
       }
-      // The cell's change script (props[3]) names the fields to mark: the row's nIsMod and, in a
-      // nested grid, its parent row's too.
-      var marks = [], re = /setControlValue\('([^']+)',1\)/g, m;
-      while ((m = re.exec(p[3] || "")) !== null) {
-         marks.push(m[1]);
-      }
-      if (marks.length === 0 && modName) {
-         marks.push(modName);
-      }
+      var marks = marksOf(p[3], modName);
       if (marks.length > 0) {
          input.addEventListener("input", function () { marks.forEach(function (n) { setField(n, "1"); }); });
       }
@@ -86,10 +91,11 @@
       box.title = "Eliminar";
       var f = document.getElementById(delName);
       box.checked = !!f && f.value === "1";
+      var marks = marksOf(row.cells.map(function (cell) { return (cell.props || [])[3] || ""; }).join(";"), modName);
       box.addEventListener("change", function () {
          setField(delName, box.checked ? "1" : "0");
-         if (box.checked && modName) {
-            setField(modName, "1");
+         if (box.checked) {
+            marks.forEach(function (n) { setField(n, "1"); });
          }
       });
       return box;
