@@ -125,7 +125,7 @@ public partial class facturaelectronica : GXDataArea , System.Web.SessionState.I
 			// The control's file-type property is set from the fetched column and sent with
 			// ajax_rsp_assign_prop. It is a control property, not an attribute, so it has to
 			// travel separately from the attribute assignments.
-			edtFEQRImage_Filetype = A315FEQRImageName ;
+			edtFEQRImage_Filetype = T000129_A316FEQRImageType[0] ;
 			httpContext.ajax_rsp_assign_prop("", false, edtFEQRImage_Internalname, "Filetype", edtFEQRImage_Filetype);
 			A422FEPDFType = T000129_A422FEPDFType[0] ;
 			httpContext.ajax_rsp_assign_attri("", false, "A422FEPDFType", A422FEPDFType);
@@ -137,7 +137,7 @@ public partial class facturaelectronica : GXDataArea , System.Web.SessionState.I
 			A316FEQRImageType = T000129_A316FEQRImageType[0] ;
 			httpContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
 			n316FEQRImageType = T000129_n316FEQRImageType[0] ;
-			edtFEQRImage_Filename = A316FEQRImageType ;
+			edtFEQRImage_Filename = A315FEQRImageName ;
 			A421FEPDFName = T000129_A421FEPDFName[0] ;
 			httpContext.ajax_rsp_assign_attri("", false, "A421FEPDFName", A421FEPDFName);
 			n421FEPDFName = T000129_n421FEPDFName[0] ;
