@@ -54,8 +54,8 @@ namespace GeneXus.Programs {
 					RcdFound73 = 1;
 				}
 			}
-			// The cursor closed here is 27, while the cursor executed is 36.
-			pr_default.close(27);
+			// The cursor closed here is 36, the cursor executed above.
+			pr_default.close(36);
 		}
 
 		protected void move_previous( )
@@ -82,8 +82,8 @@ namespace GeneXus.Programs {
 					RcdFound73 = 1;
 				}
 			}
-			// The cursor closed here is 26, while the cursor executed is 37.
-			pr_default.close(26);
+			// The cursor closed here is 37, the cursor executed above.
+			pr_default.close(37);
 		}
 
 		protected void btn_enter( )

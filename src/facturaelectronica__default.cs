@@ -211,7 +211,7 @@ namespace GeneXus.Programs {
                   "AND FEFechaAlta = $2 AND FECabId = $3 AND FEEMITelefono = $4",
                   new ParDef("EmpresaId", GxDbType.Long), new ParDef("FEFechaAlta", GxDbType.Date),
                   new ParDef("FECabId", GxDbType.Long), new ParDef("FEEMITelefono", GxDbType.VarChar)),
-            // 26 T000128: FEFactura, row by key (never executed, only closed) (no caller)
+            // 26 T000128: FEFactura, row by key (no caller)
             new CursorDef("T000128", true,
                   "SELECT FECorreoReceptorPDF, FECorreoReceptorPDFEnviado, FECorreoReceptorMailMensajeID, " +
                   "FEFacturaIdUnico, FEFacturaSincronizada, FEFacturaSincornizadaInstalaci, FEFinInterfase, " +
