@@ -44,13 +44,13 @@ namespace GeneXus.Programs {
 							// flag is cleared so the value is stored even when it is empty. Each
 							// value is also sent back in the Ajax response so the client shows
 							// what will be saved.
-							A315FEQRImageName = edtFEQRImage_Filetype;
+							A315FEQRImageName = edtFEQRImage_Filename;
 							n315FEQRImageName = false;
 							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A315FEQRImageName", A315FEQRImageName);
 							A422FEPDFType = edtFEPDF_Filetype;
 							n422FEPDFType = false;
 							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A422FEPDFType", A422FEPDFType);
-							A316FEQRImageType = edtFEQRImage_Filename;
+							A316FEQRImageType = edtFEQRImage_Filetype;
 							n316FEQRImageType = false;
 							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
 							A421FEPDFName = edtFEPDF_Filename;
