@@ -27,13 +27,13 @@ namespace GeneXus.Programs
 						BeforeUpdate0173( ) ;
 						if ( AnyError == 0 )
 						{
-							A315FEQRImageName = edtFEQRImage_Filetype;
+							A315FEQRImageName = edtFEQRImage_Filename;
 							n315FEQRImageName = false;
 							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A315FEQRImageName", A315FEQRImageName);
 							A422FEPDFType = edtFEPDF_Filetype;
 							n422FEPDFType = false;
 							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A422FEPDFType", A422FEPDFType);
-							A316FEQRImageType = edtFEQRImage_Filename;
+							A316FEQRImageType = edtFEQRImage_Filetype;
 							n316FEQRImageType = false;
 							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
 							A421FEPDFName = edtFEPDF_Filename;
