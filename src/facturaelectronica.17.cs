@@ -385,7 +385,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0174( )
       {
-         pr_default.close(25);
+         pr_default.close(50);
       }
 
       protected void AfterConfirm0174( )
@@ -795,7 +795,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0175( )
       {
-         pr_default.close(23);
+         pr_default.close(56);
       }
 
       protected void AfterConfirm0175( )
