@@ -226,7 +226,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd0178( )
       {
-         pr_default.close(17);
+         pr_default.close(74);
       }
 
       protected void AfterConfirm0178( )
@@ -656,7 +656,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd0179( )
       {
-         pr_default.close(15);
+         pr_default.close(80);
       }
 
       protected void AfterConfirm0179( )
