@@ -263,7 +263,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0182( )
 		{
-			pr_default.close(9);
+			pr_default.close(98);
 		}
 
 		protected void AfterConfirm0182( )
@@ -693,7 +693,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0183( )
 		{
-			pr_default.close(7);
+			pr_default.close(104);
 		}
 
 		protected void AfterConfirm0183( )
