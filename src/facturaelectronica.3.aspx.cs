@@ -1882,10 +1882,10 @@ namespace GeneXus.Programs {
                   edtFEQRImage_Filename = CGIGetFileName( edtFEQRImage_Internalname) ;
                   edtFEQRImage_Filetype = CGIGetFileType( edtFEQRImage_Internalname) ;
                }
-               A315FEQRImageName = edtFEQRImage_Filetype;
+               A315FEQRImageName = edtFEQRImage_Filename;
                n315FEQRImageName = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A315FEQRImageName", A315FEQRImageName);
-               A316FEQRImageType = edtFEQRImage_Filename;
+               A316FEQRImageType = edtFEQRImage_Filetype;
                n316FEQRImageType = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
                // If nothing was uploaded, the image falls back to the gxBlob hidden field, so a
