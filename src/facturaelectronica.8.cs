@@ -117,11 +117,9 @@ namespace GeneXus.Programs {
             A315FEQRImageName = T000133_A315FEQRImageName[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A315FEQRImageName", A315FEQRImageName);
             n315FEQRImageName = T000133_n315FEQRImageName[0];
-            // The control's Filetype property is taken from the column read into
-            // A315FEQRImageName. It is then sent to the browser as a control property, not as an
-            // attribute value.
-            edtFEQRImage_Filetype = A315FEQRImageName;
-            context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtFEQRImage_Internalname, "Filetype", edtFEQRImage_Filetype);
+            // The control's Filename property is taken from the column read into
+            // A315FEQRImageName. It is set on the control only, with no AJAX push.
+            edtFEQRImage_Filename = A315FEQRImageName;
             A422FEPDFType = T000133_A422FEPDFType[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A422FEPDFType", A422FEPDFType);
             n422FEPDFType = T000133_n422FEPDFType[0];
@@ -132,9 +130,10 @@ namespace GeneXus.Programs {
             A316FEQRImageType = T000133_A316FEQRImageType[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
             n316FEQRImageType = T000133_n316FEQRImageType[0];
-            // Filename is set on the control here but is not pushed in the AJAX response, unlike
-            // Filetype above.
-            edtFEQRImage_Filename = A316FEQRImageType;
+            // The control's Filetype property is taken from A316FEQRImageType. It is then sent to
+            // the browser as a control property, not as an attribute value.
+            edtFEQRImage_Filetype = A316FEQRImageType;
+            context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtFEQRImage_Internalname, "Filetype", edtFEQRImage_Filetype);
             A421FEPDFName = T000133_A421FEPDFName[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A421FEPDFName", A421FEPDFName);
             n421FEPDFName = T000133_n421FEPDFName[0];
