@@ -311,11 +311,11 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Closes cursor 1, which is not the cursor 122 used by ScanStart0186.
+      /// Closes cursor 122, the cursor used by ScanStart0186.
       /// </summary>
       protected void ScanEnd0186( )
       {
-         pr_default.close(1);
+         pr_default.close(122);
       }
 
       protected void AfterConfirm0186( )
