@@ -301,8 +301,8 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0184( )
       {
-         // This closes cursor 5, the single-row lookup, and not scan cursor 110.
-         pr_default.close(5);
+         // This closes scan cursor 110.
+         pr_default.close(110);
       }
 
       protected void AfterConfirm0184( )
@@ -696,8 +696,8 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0185( )
       {
-         // This closes cursor 3, the lookup by key, and not scan cursor 116.
-         pr_default.close(3);
+         // This closes scan cursor 116.
+         pr_default.close(116);
       }
 
       protected void AfterConfirm0185( )
