@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0176( )
       {
-         pr_default.close(21);
+         pr_default.close(62);
       }
 
       protected void AfterConfirm0176( )
@@ -603,7 +603,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0177( )
       {
-         pr_default.close(19);
+         pr_default.close(68);
       }
 
       protected void AfterConfirm0177( )
