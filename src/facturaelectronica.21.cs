@@ -213,7 +213,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0180( )
 		{
-			pr_default.close(13);
+			pr_default.close(86);
 		}
 
 		protected void AfterConfirm0180( )
@@ -633,7 +633,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0181( )
 		{
-			pr_default.close(11);
+			pr_default.close(92);
 		}
 
 		protected void AfterConfirm0181( )
