@@ -458,6 +458,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0173( )
       {
+         pr_default.close(45);
       }
 
       /// <summary>
