@@ -82,8 +82,9 @@ namespace Tests
                   ("DETNROLINDET_0001", "1"), ("DETNOMITEM_0001", "Tornillo"), ("DETCANTIDAD_0001", "2,5"), ("nIsMod_76_0001", "1"),
                   ("DETCODITEMID_00010001", "1"), ("DETTPOCOD_00010001", "EAN"), ("DETCOD_00010001", "779"), ("nIsMod_77_00010001", "1"),
                   ("DETDESCID_00010001", "1"), ("DETDESCVAL_00010001", "3,5"), ("nIsMod_78_00010001", "1"),
-                  ("MPNROLINMP_0001", "1"), ("MPGLOSAMP_0001", "Efectivo"), ("nIsMod_83_0001", "1"));
+                  ("MPNROLINMP_0001", "1"), ("MPGLOSAMP_0001", "Efectivo"), ("nIsMod_83_0001", "1"), ("FEQRIMAGE", "codigoqr.png"));
          Assert.Contains("agregaron", b.Messages);
+         Assert.Equal("codigoqr png", Db.Scalar("SELECT FEQRImageName || ' ' || FEQRImageType FROM FEFactura WHERE FECabId = 1"));
          Assert.Equal(123L, Db.Count("SELECT FEIDDocNro FROM FEFactura WHERE EmpresaId = 1 AND FECabId = 1 AND FEIDDocSerie = 'A'"));
          Assert.Equal(1L, Db.Count("SELECT count(*) FROM FEEmiTelefonos WHERE FECabId = 1 AND FEEMITelefono = '099111222'"));
          Assert.Equal(1L, Db.Count("SELECT count(*) FROM FEDetalle WHERE FECabId = 1 AND DETNroLinDet = 1 AND DETNomItem = 'Tornillo' AND DETCantidad = 2.5"));
@@ -97,9 +98,12 @@ namespace Tests
       {
          Db.Reset(1);
          Invoice(1, rows: true, line: true);
+         Db.Scalar("UPDATE FEFactura SET FEQRImage = 'qr', FEQRImageName = 'codigoqr', FEQRImageType = 'png'");
          var b = new PageClient();
          b.Get(Url("DSP", 1));
          Assert.Equal(200, b.Status);
+         Assert.Equal("codigoqr", b.Form["FEQRIMAGE_Filename"]);
+         Assert.Equal("png", b.Form["FEQRIMAGE_Filetype"]);
          Assert.Equal("A", b.Form["FEIDDOCSERIE"]);
          Assert.Equal("123", b.Form["FEIDDOCNRO"]);
          Assert.Equal("099111222", b.Form["FEEMITELEFONO_0001"]);
@@ -121,7 +125,7 @@ namespace Tests
       {
          Db.Reset(1);
          Invoice(1, rows: true, line: true);
-         Db.Scalar("UPDATE FEFactura SET FEAdenda = 'adenda'");
+         Db.Scalar("UPDATE FEFactura SET FEAdenda = 'adenda', FEQRImage = 'qr', FEQRImageName = 'codigoqr', FEQRImageType = 'png'");
          var b = new PageClient();
          b.Get(Url("UPD", 1));
          Assert.Equal("1", b.Form["nRcdExists_83_0001"]);
@@ -133,7 +137,7 @@ namespace Tests
                   ("DETCODITEMID_00020001", "2"), ("DETCOD_00020001", "X1"), ("nIsMod_77_00020001", "1"),
                   ("nRcdDeleted_83_0001", "1"), ("nIsMod_83_0001", "1"));
          Assert.DoesNotContain("gx-error", b.Html);
-         Assert.Equal(456L, Db.Count("SELECT FEIDDocNro FROM FEFactura WHERE FECabId = 1 AND FEIDDocSerie = 'B' AND FEAdenda = 'adenda'"));
+         Assert.Equal(456L, Db.Count("SELECT FEIDDocNro FROM FEFactura WHERE FECabId = 1 AND FEIDDocSerie = 'B' AND FEAdenda = 'adenda' AND FEQRImageName = 'codigoqr' AND FEQRImageType = 'png'"));
          Assert.Equal(2L, Db.Count("SELECT count(*) FROM FEEmiTelefonos WHERE FEEMITelefono IN ('099111222', '24000000')"));
          Assert.Equal("Tuerca", Db.Scalar("SELECT DETNomItem FROM FEDetalle WHERE DETNroLinDet = 1"));
          Assert.Equal("780,X1", Db.Scalar("SELECT string_agg(DETCod, ',' ORDER BY DETCodItemId) FROM FEDetalleDETCodItems WHERE DETNroLinDet = 1"));
