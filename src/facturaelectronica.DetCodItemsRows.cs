@@ -52,10 +52,10 @@ namespace GeneXus.Programs {
 			n57DETTpoCod = false;
 			// Null flag is set when the code type is empty or only trailing blanks, so such values
 			// are treated as null rather than as a blank string.
-			n57DETTpoCod = (String.IsNullOrEmpty(StringUtil.RTrim( A57DETTpoCod)) ? true : false);
+			n57DETTpoCod = String.IsNullOrEmpty(StringUtil.RTrim( A57DETTpoCod));
 			A58DETCod = cgiGet( edtDETCod_Internalname);
 			n58DETCod = false;
-			n58DETCod = (String.IsNullOrEmpty(StringUtil.RTrim( A58DETCod)) ? true : false);
+			n58DETCod = String.IsNullOrEmpty(StringUtil.RTrim( A58DETCod));
 			// Z-prefixed fields hold the values the row had when it was sent, read back so changes
 			// can be detected against the current input.
 			GXCCtl = "Z165DETCodItemId_" + sGXsfl_439_idx;
@@ -64,10 +64,10 @@ namespace GeneXus.Programs {
 			Z57DETTpoCod = cgiGet( GXCCtl);
 			// These recompute the null flags from the current A values, not from the Z values just
 			// read, so the result is the same as above.
-			n57DETTpoCod = (String.IsNullOrEmpty(StringUtil.RTrim( A57DETTpoCod)) ? true : false);
+			n57DETTpoCod = String.IsNullOrEmpty(StringUtil.RTrim( A57DETTpoCod));
 			GXCCtl = "Z58DETCod_" + sGXsfl_439_idx;
 			Z58DETCod = cgiGet( GXCCtl);
-			n58DETCod = (String.IsNullOrEmpty(StringUtil.RTrim( A58DETCod)) ? true : false);
+			n58DETCod = String.IsNullOrEmpty(StringUtil.RTrim( A58DETCod));
 			// Deleted, exists and modified flags round-trip through hidden fields and decide how
 			// the row is processed on save.
 			GXCCtl = "nRcdDeleted_77_" + sGXsfl_439_idx;

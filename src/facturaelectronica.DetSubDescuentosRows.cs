@@ -190,7 +190,7 @@ namespace GeneXus.Programs {
          }
          // A zero type is treated as null; this overrides the false set in both branches above, so
          // an out-of-range entry, which is reset to 0, also ends up null.
-         n68DETDescTipo = ((0==A68DETDescTipo) ? true : false);
+         n68DETDescTipo = (0==A68DETDescTipo);
          // The upper bound 999999999999999.99 is the largest value that fits the 18-digit,
          // 2-decimal format used for this field in SendRow0178.
          if ( ( context.localUtil.CToN( cgiGet( edtDETDescVal_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtDETDescVal_Internalname), ",", ".") > 999999999999999.99m ) )
@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
          }
          // A zero value is likewise stored as null, including after a failed range check reset it
          // to 0.
-         n69DETDescVal = ((Convert.ToDecimal(0)==A69DETDescVal) ? true : false);
+         n69DETDescVal = (Convert.ToDecimal(0)==A69DETDescVal);
          // The Z fields are the values as last sent to the page and are read back unchecked, so
          // the posted row can be compared with what the page held before editing.
          GXCCtl = "Z166DETDescId_" + sGXsfl_499_idx;
@@ -219,10 +219,10 @@ namespace GeneXus.Programs {
          Z68DETDescTipo = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          // Repeated here because the null flags depend only on the A values; the Z reads in
          // between do not change them.
-         n68DETDescTipo = ((0==A68DETDescTipo) ? true : false);
+         n68DETDescTipo = (0==A68DETDescTipo);
          GXCCtl = "Z69DETDescVal_" + sGXsfl_499_idx;
          Z69DETDescVal = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-         n69DETDescVal = ((Convert.ToDecimal(0)==A69DETDescVal) ? true : false);
+         n69DETDescVal = (Convert.ToDecimal(0)==A69DETDescVal);
          // Deleted, exists and modified flags travel with each row as hidden fields; the row's
          // state between requests rests on them being written in SendRow0178 under the same names.
          GXCCtl = "nRcdDeleted_78_" + sGXsfl_499_idx;

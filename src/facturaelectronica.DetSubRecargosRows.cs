@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
          // Because this runs after both branches, a type of 0, whether typed or forced by a failed
          // range check, always ends up flagged as null; the false assignments in the branches
          // above never survive.
-         n72DETRecargoTipo = ((0==A72DETRecargoTipo) ? true : false);
+         n72DETRecargoTipo = (0==A72DETRecargoTipo);
          // The upper bound is the largest value that fits 15 integer digits and 2 decimals,
          // matching the "ZZZZZZZZZZZZZZ9.99" picture.
          if ( ( ( context.localUtil.CToN( cgiGet( edtDETRecargoVal_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtDETRecargoVal_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999.99m )) ) )
@@ -197,7 +197,7 @@ namespace GeneXus.Programs {
          }
          // A value of exactly 0.00 is flagged as null here, so an entered zero amount and an empty
          // amount cannot be told apart after this line.
-         n73DETRecargoVal = ((Convert.ToDecimal(0)==A73DETRecargoVal) ? true : false);
+         n73DETRecargoVal = (Convert.ToDecimal(0)==A73DETRecargoVal);
          // The Z fields carry the values the row had when it was sent, so later processing can
          // compare them with the A fields just read to detect what the user changed.
          GXCCtl = "Z167DetRecargoId_" + sGXsfl_519_idx;
@@ -206,10 +206,10 @@ namespace GeneXus.Programs {
          Z72DETRecargoTipo = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          // This null flag is recomputed from the A value again, so the Z value read just above has
          // no effect on it.
-         n72DETRecargoTipo = ((0==A72DETRecargoTipo) ? true : false);
+         n72DETRecargoTipo = (0==A72DETRecargoTipo);
          GXCCtl = "Z73DETRecargoVal_" + sGXsfl_519_idx;
          Z73DETRecargoVal = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-         n73DETRecargoVal = ((Convert.ToDecimal(0)==A73DETRecargoVal) ? true : false);
+         n73DETRecargoVal = (Convert.ToDecimal(0)==A73DETRecargoVal);
          // Deleted, exists and modified flags travel per row in hidden fields; they are the only
          // record of whether this row is new, changed or removed between requests.
          GXCCtl = "nRcdDeleted_79_" + sGXsfl_519_idx;

@@ -116,21 +116,21 @@ namespace GeneXus.Programs
 				n59DETIndFact = false;
 			}
 			// A value of 0 is stored as null. Zero and empty cannot be told apart once posted.
-			n59DETIndFact = ((0==A59DETIndFact) ? true : false);
+			n59DETIndFact = (0==A59DETIndFact);
 			A60DETIndAgenteResp = cgiGet( edtDETIndAgenteResp_Internalname);
 			n60DETIndAgenteResp = false;
 			// Text fields are null when empty or when only trailing blanks remain after RTrim.
 			// Leading blanks are kept and make the value non-null.
-			n60DETIndAgenteResp = (String.IsNullOrEmpty(StringUtil.RTrim( A60DETIndAgenteResp)) ? true : false);
+			n60DETIndAgenteResp = String.IsNullOrEmpty(StringUtil.RTrim( A60DETIndAgenteResp));
 			A61DETNomItem = cgiGet( edtDETNomItem_Internalname);
 			n61DETNomItem = false;
-			n61DETNomItem = (String.IsNullOrEmpty(StringUtil.RTrim( A61DETNomItem)) ? true : false);
+			n61DETNomItem = String.IsNullOrEmpty(StringUtil.RTrim( A61DETNomItem));
 			A608DETNCM = cgiGet( edtDETNCM_Internalname);
 			n608DETNCM = false;
-			n608DETNCM = (String.IsNullOrEmpty(StringUtil.RTrim( A608DETNCM)) ? true : false);
+			n608DETNCM = String.IsNullOrEmpty(StringUtil.RTrim( A608DETNCM));
 			A62DETDscItem = cgiGet( edtDETDscItem_Internalname);
 			n62DETDscItem = false;
-			n62DETDscItem = (String.IsNullOrEmpty(StringUtil.RTrim( A62DETDscItem)) ? true : false);
+			n62DETDscItem = String.IsNullOrEmpty(StringUtil.RTrim( A62DETDscItem));
 			// The lower bound of quantity has one fewer integer digit than the upper bound, which
 			// leaves room for the minus sign. A negative quantity is accepted.
 			if ( ( context.localUtil.CToN( cgiGet( edtDETCantidad_Internalname), ",", ".") < Convert.ToDecimal( -9999999999999.999m )) || ( context.localUtil.CToN( cgiGet( edtDETCantidad_Internalname), ",", ".") > Convert.ToDecimal( 99999999999999.999m )) )
@@ -149,10 +149,10 @@ namespace GeneXus.Programs
 				n63DETCantidad = false;
 			}
 			// A quantity of exactly 0 becomes null, the same as a blank or out-of-range entry.
-			n63DETCantidad = ((Convert.ToDecimal(0)==A63DETCantidad) ? true : false);
+			n63DETCantidad = (Convert.ToDecimal(0)==A63DETCantidad);
 			A64DETUniMed = cgiGet( edtDETUniMed_Internalname);
 			n64DETUniMed = false;
-			n64DETUniMed = (String.IsNullOrEmpty(StringUtil.RTrim( A64DETUniMed)) ? true : false);
+			n64DETUniMed = String.IsNullOrEmpty(StringUtil.RTrim( A64DETUniMed));
 			// Unit price allows six decimal places and no negative values.
 			if ( ( context.localUtil.CToN( cgiGet( edtDETPrecioUnitario_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtDETPrecioUnitario_Internalname), ",", ".") > Convert.ToDecimal( 99999999999.999999m )) )
 			{
@@ -169,7 +169,7 @@ namespace GeneXus.Programs
 				A65DETPrecioUnitario = context.localUtil.CToN( cgiGet( edtDETPrecioUnitario_Internalname), ",", ".");
 				n65DETPrecioUnitario = false;
 			}
-			n65DETPrecioUnitario = ((Convert.ToDecimal(0)==A65DETPrecioUnitario) ? true : false);
+			n65DETPrecioUnitario = (Convert.ToDecimal(0)==A65DETPrecioUnitario);
 			// The percentage cap is 999.999, not 100, so values above 100 pass this check.
 			if ( ( context.localUtil.CToN( cgiGet( edtDETDescuentoPct_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtDETDescuentoPct_Internalname), ",", ".") > Convert.ToDecimal( 999.999 )) )
 			{
@@ -186,7 +186,7 @@ namespace GeneXus.Programs
 				A66DETDescuentoPct = context.localUtil.CToN( cgiGet( edtDETDescuentoPct_Internalname), ",", ".");
 				n66DETDescuentoPct = false;
 			}
-			n66DETDescuentoPct = ((Convert.ToDecimal(0)==A66DETDescuentoPct) ? true : false);
+			n66DETDescuentoPct = (Convert.ToDecimal(0)==A66DETDescuentoPct);
 			// Discount and surcharge amounts are non-negative, with up to fifteen integer digits
 			// and two decimals.
 			if ( ( context.localUtil.CToN( cgiGet( edtDETDescuentoMonto_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtDETDescuentoMonto_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999.99m )) )
@@ -204,7 +204,7 @@ namespace GeneXus.Programs
 				A67DETDescuentoMonto = context.localUtil.CToN( cgiGet( edtDETDescuentoMonto_Internalname), ",", ".");
 				n67DETDescuentoMonto = false;
 			}
-			n67DETDescuentoMonto = ((Convert.ToDecimal(0)==A67DETDescuentoMonto) ? true : false);
+			n67DETDescuentoMonto = (Convert.ToDecimal(0)==A67DETDescuentoMonto);
 			if ( ( context.localUtil.CToN( cgiGet( edtDETRecargoPct_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtDETRecargoPct_Internalname), ",", ".") > Convert.ToDecimal( 999.999 )) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "DETRECARGOPCT");
@@ -220,7 +220,7 @@ namespace GeneXus.Programs
 				A70DETRecargoPct = context.localUtil.CToN( cgiGet( edtDETRecargoPct_Internalname), ",", ".");
 				n70DETRecargoPct = false;
 			}
-			n70DETRecargoPct = ((Convert.ToDecimal(0)==A70DETRecargoPct) ? true : false);
+			n70DETRecargoPct = (Convert.ToDecimal(0)==A70DETRecargoPct);
 			if ( ( context.localUtil.CToN( cgiGet( edtDETRecargoMnt_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtDETRecargoMnt_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999.99m )) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "DETRECARGOMNT");
@@ -236,7 +236,7 @@ namespace GeneXus.Programs
 				A71DETRecargoMnt = context.localUtil.CToN( cgiGet( edtDETRecargoMnt_Internalname), ",", ".");
 				n71DETRecargoMnt = false;
 			}
-			n71DETRecargoMnt = ((Convert.ToDecimal(0)==A71DETRecargoMnt) ? true : false);
+			n71DETRecargoMnt = (Convert.ToDecimal(0)==A71DETRecargoMnt);
 			// The line amount may be negative, down to one fewer integer digit than its positive
 			// limit.
 			if ( ( context.localUtil.CToN( cgiGet( edtDETMontoItem_Internalname), ",", ".") < Convert.ToDecimal( -99999999999999.99m )) || ( context.localUtil.CToN( cgiGet( edtDETMontoItem_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999.99m )) )
@@ -254,7 +254,7 @@ namespace GeneXus.Programs
 				A78DETMontoItem = context.localUtil.CToN( cgiGet( edtDETMontoItem_Internalname), ",", ".");
 				n78DETMontoItem = false;
 			}
-			n78DETMontoItem = ((Convert.ToDecimal(0)==A78DETMontoItem) ? true : false);
+			n78DETMontoItem = (Convert.ToDecimal(0)==A78DETMontoItem);
 			// Z fields hold the values the row had when it was sent, read from hidden fields named
 			// "Z" plus the attribute plus the row. These values are not range-checked and are cast
 			// straight to short.
@@ -264,43 +264,43 @@ namespace GeneXus.Programs
 			Z59DETIndFact = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
 			// The null flags are recomputed from the A values, not from the Z values, so they give
 			// the same result as above. Any change to the null rule has to be made in both places.
-			n59DETIndFact = ((0==A59DETIndFact) ? true : false);
+			n59DETIndFact = (0==A59DETIndFact);
 			GXCCtl = "Z60DETIndAgenteResp_" + sGXsfl_424_idx;
 			Z60DETIndAgenteResp = cgiGet( GXCCtl);
-			n60DETIndAgenteResp = (String.IsNullOrEmpty(StringUtil.RTrim( A60DETIndAgenteResp)) ? true : false);
+			n60DETIndAgenteResp = String.IsNullOrEmpty(StringUtil.RTrim( A60DETIndAgenteResp));
 			GXCCtl = "Z61DETNomItem_" + sGXsfl_424_idx;
 			Z61DETNomItem = cgiGet( GXCCtl);
-			n61DETNomItem = (String.IsNullOrEmpty(StringUtil.RTrim( A61DETNomItem)) ? true : false);
+			n61DETNomItem = String.IsNullOrEmpty(StringUtil.RTrim( A61DETNomItem));
 			GXCCtl = "Z608DETNCM_" + sGXsfl_424_idx;
 			Z608DETNCM = cgiGet( GXCCtl);
-			n608DETNCM = (String.IsNullOrEmpty(StringUtil.RTrim( A608DETNCM)) ? true : false);
+			n608DETNCM = String.IsNullOrEmpty(StringUtil.RTrim( A608DETNCM));
 			GXCCtl = "Z62DETDscItem_" + sGXsfl_424_idx;
 			Z62DETDscItem = cgiGet( GXCCtl);
-			n62DETDscItem = (String.IsNullOrEmpty(StringUtil.RTrim( A62DETDscItem)) ? true : false);
+			n62DETDscItem = String.IsNullOrEmpty(StringUtil.RTrim( A62DETDscItem));
 			GXCCtl = "Z63DETCantidad_" + sGXsfl_424_idx;
 			Z63DETCantidad = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-			n63DETCantidad = ((Convert.ToDecimal(0)==A63DETCantidad) ? true : false);
+			n63DETCantidad = (Convert.ToDecimal(0)==A63DETCantidad);
 			GXCCtl = "Z64DETUniMed_" + sGXsfl_424_idx;
 			Z64DETUniMed = cgiGet( GXCCtl);
-			n64DETUniMed = (String.IsNullOrEmpty(StringUtil.RTrim( A64DETUniMed)) ? true : false);
+			n64DETUniMed = String.IsNullOrEmpty(StringUtil.RTrim( A64DETUniMed));
 			GXCCtl = "Z65DETPrecioUnitario_" + sGXsfl_424_idx;
 			Z65DETPrecioUnitario = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-			n65DETPrecioUnitario = ((Convert.ToDecimal(0)==A65DETPrecioUnitario) ? true : false);
+			n65DETPrecioUnitario = (Convert.ToDecimal(0)==A65DETPrecioUnitario);
 			GXCCtl = "Z66DETDescuentoPct_" + sGXsfl_424_idx;
 			Z66DETDescuentoPct = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-			n66DETDescuentoPct = ((Convert.ToDecimal(0)==A66DETDescuentoPct) ? true : false);
+			n66DETDescuentoPct = (Convert.ToDecimal(0)==A66DETDescuentoPct);
 			GXCCtl = "Z67DETDescuentoMonto_" + sGXsfl_424_idx;
 			Z67DETDescuentoMonto = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-			n67DETDescuentoMonto = ((Convert.ToDecimal(0)==A67DETDescuentoMonto) ? true : false);
+			n67DETDescuentoMonto = (Convert.ToDecimal(0)==A67DETDescuentoMonto);
 			GXCCtl = "Z70DETRecargoPct_" + sGXsfl_424_idx;
 			Z70DETRecargoPct = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-			n70DETRecargoPct = ((Convert.ToDecimal(0)==A70DETRecargoPct) ? true : false);
+			n70DETRecargoPct = (Convert.ToDecimal(0)==A70DETRecargoPct);
 			GXCCtl = "Z71DETRecargoMnt_" + sGXsfl_424_idx;
 			Z71DETRecargoMnt = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-			n71DETRecargoMnt = ((Convert.ToDecimal(0)==A71DETRecargoMnt) ? true : false);
+			n71DETRecargoMnt = (Convert.ToDecimal(0)==A71DETRecargoMnt);
 			GXCCtl = "Z78DETMontoItem_" + sGXsfl_424_idx;
 			Z78DETMontoItem = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-			n78DETMontoItem = ((Convert.ToDecimal(0)==A78DETMontoItem) ? true : false);
+			n78DETMontoItem = (Convert.ToDecimal(0)==A78DETMontoItem);
 			// Row counts for the four nested grids inside this detail row. The same four counts
 			// are read again after the date and ids, and both reads give the same values.
 			GXCCtl = "nRC_Gridfacturaelectronica_detalle_detcoditems_" + sGXsfl_424_idx;

@@ -52,7 +52,7 @@ namespace GeneXus.Programs
 			n84DRGTpoMovDR = false;
 			// An empty or blank-only movement type is marked null; the earlier false assignment is
 			// always overwritten here.
-			n84DRGTpoMovDR = (String.IsNullOrEmpty(StringUtil.RTrim( A84DRGTpoMovDR)) ? true : false);
+			n84DRGTpoMovDR = String.IsNullOrEmpty(StringUtil.RTrim( A84DRGTpoMovDR));
 			if ( ( ( context.localUtil.CToN( cgiGet( edtDRGTpoDR_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtDRGTpoDR_Internalname), ",", ".") > Convert.ToDecimal( 9 )) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "DRGTPODR");
@@ -70,7 +70,7 @@ namespace GeneXus.Programs
 			}
 			// A zero type is treated as null whether it was typed as 0 or came from the error
 			// fallback, so the fallback never stores a real 0.
-			n85DRGTpoDR = ((0==A85DRGTpoDR) ? true : false);
+			n85DRGTpoDR = (0==A85DRGTpoDR);
 			if ( ( ( context.localUtil.CToN( cgiGet( edtDRGCodDR_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtDRGCodDR_Internalname), ",", ".") > Convert.ToDecimal( 999 )) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "DRGCODDR");
@@ -86,10 +86,10 @@ namespace GeneXus.Programs
 				A86DRGCodDR = (short)(context.localUtil.CToN( cgiGet( edtDRGCodDR_Internalname), ",", "."));
 				n86DRGCodDR = false;
 			}
-			n86DRGCodDR = ((0==A86DRGCodDR) ? true : false);
+			n86DRGCodDR = (0==A86DRGCodDR);
 			A87DRGGlosaDR = cgiGet( edtDRGGlosaDR_Internalname);
 			n87DRGGlosaDR = false;
-			n87DRGGlosaDR = (String.IsNullOrEmpty(StringUtil.RTrim( A87DRGGlosaDR)) ? true : false);
+			n87DRGGlosaDR = String.IsNullOrEmpty(StringUtil.RTrim( A87DRGGlosaDR));
 			// The lower bound has one fewer integer digit than the upper bound, which leaves room
 			// for the minus sign in the same field width.
 			if ( ( ( context.localUtil.CToN( cgiGet( edtDRGValorDR_Internalname), ",", ".") < -99999999999999.99m ) ) || ( ( context.localUtil.CToN( cgiGet( edtDRGValorDR_Internalname), ",", ".") > 999999999999999.99m ) ) )
@@ -108,7 +108,7 @@ namespace GeneXus.Programs
 				n88DRGValorDR = false;
 			}
 			// A zero amount is stored as null, so a row cannot keep an explicit 0.00 value.
-			n88DRGValorDR = ((Convert.ToDecimal(0)==A88DRGValorDR) ? true : false);
+			n88DRGValorDR = (Convert.ToDecimal(0)==A88DRGValorDR);
 			if ( ( ( context.localUtil.CToN( cgiGet( edtDRGIndFactDR_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtDRGIndFactDR_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "DRGINDFACTDR");
@@ -124,7 +124,7 @@ namespace GeneXus.Programs
 				A89DRGIndFactDR = (short)(context.localUtil.CToN( cgiGet( edtDRGIndFactDR_Internalname), ",", "."));
 				n89DRGIndFactDR = false;
 			}
-			n89DRGIndFactDR = ((0==A89DRGIndFactDR) ? true : false);
+			n89DRGIndFactDR = (0==A89DRGIndFactDR);
 			// The Z fields hold the values the row had when it was sent to the browser, so they
 			// can be compared with the edited A fields; they are read without range checks.
 			GXCCtl = "Z83DRGNroLinDR_" + sGXsfl_558_idx ;
@@ -133,22 +133,22 @@ namespace GeneXus.Programs
 			Z84DRGTpoMovDR = cgiGet( GXCCtl);
 			// The null flags are recomputed from the A values, not the Z values, so reading the
 			// saved values never changes them.
-			n84DRGTpoMovDR = (String.IsNullOrEmpty(StringUtil.RTrim( A84DRGTpoMovDR)) ? true : false);
+			n84DRGTpoMovDR = String.IsNullOrEmpty(StringUtil.RTrim( A84DRGTpoMovDR));
 			GXCCtl = "Z85DRGTpoDR_" + sGXsfl_558_idx ;
 			Z85DRGTpoDR = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
-			n85DRGTpoDR = ((0==A85DRGTpoDR) ? true : false);
+			n85DRGTpoDR = (0==A85DRGTpoDR);
 			GXCCtl = "Z86DRGCodDR_" + sGXsfl_558_idx ;
 			Z86DRGCodDR = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
-			n86DRGCodDR = ((0==A86DRGCodDR) ? true : false);
+			n86DRGCodDR = (0==A86DRGCodDR);
 			GXCCtl = "Z87DRGGlosaDR_" + sGXsfl_558_idx ;
 			Z87DRGGlosaDR = cgiGet( GXCCtl);
-			n87DRGGlosaDR = (String.IsNullOrEmpty(StringUtil.RTrim( A87DRGGlosaDR)) ? true : false);
+			n87DRGGlosaDR = String.IsNullOrEmpty(StringUtil.RTrim( A87DRGGlosaDR));
 			GXCCtl = "Z88DRGValorDR_" + sGXsfl_558_idx ;
 			Z88DRGValorDR = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-			n88DRGValorDR = ((Convert.ToDecimal(0)==A88DRGValorDR) ? true : false);
+			n88DRGValorDR = (Convert.ToDecimal(0)==A88DRGValorDR);
 			GXCCtl = "Z89DRGIndFactDR_" + sGXsfl_558_idx ;
 			Z89DRGIndFactDR = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
-			n89DRGIndFactDR = ((0==A89DRGIndFactDR) ? true : false);
+			n89DRGIndFactDR = (0==A89DRGIndFactDR);
 			// The deleted, exists and modified flags of this row come back from the client; they
 			// decide how the row is saved.
 			GXCCtl = "nRcdDeleted_82_" + sGXsfl_558_idx ;

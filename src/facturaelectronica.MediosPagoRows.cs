@@ -200,11 +200,11 @@ namespace GeneXus.Programs {
 			// The null flag is recomputed from the value, which overrides the false set in either
 			// branch above. A code of 0, whether posted or forced by a range error, is treated as
 			// null.
-			n91MPCodMP = ((0==A91MPCodMP) ? true : false);
+			n91MPCodMP = (0==A91MPCodMP);
 			A92MPGlosaMP = cgiGet( edtMPGlosaMP_Internalname);
 			n92MPGlosaMP = false;
 			// A description that is empty after right-trimming counts as null.
-			n92MPGlosaMP = (String.IsNullOrEmpty(StringUtil.RTrim( A92MPGlosaMP)) ? true : false);
+			n92MPGlosaMP = String.IsNullOrEmpty(StringUtil.RTrim( A92MPGlosaMP));
 			if ( ( ( context.localUtil.CToN( cgiGet( edtMPOrdenMP_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtMPOrdenMP_Internalname), ",", ".") > Convert.ToDecimal( 99 )) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "MPORDENMP");
@@ -221,7 +221,7 @@ namespace GeneXus.Programs {
 				n93MPOrdenMP = false;
 			}
 			// An order of 0 counts as null, just like the method code.
-			n93MPOrdenMP = ((0==A93MPOrdenMP) ? true : false);
+			n93MPOrdenMP = (0==A93MPOrdenMP);
 			// The bounds follow the 18-position, 2-decimal format. A negative amount gets one
 			// fewer integer digit because the sign takes a position, so the range is
 			// -99999999999999.99 to 999999999999999.99.
@@ -242,23 +242,23 @@ namespace GeneXus.Programs {
 			}
 			// A zero amount is flagged as null, so a posted 0.00 cannot be told apart from an
 			// empty amount.
-			n94MPValorPago = ((Convert.ToDecimal(0)==A94MPValorPago) ? true : false);
+			n94MPValorPago = (Convert.ToDecimal(0)==A94MPValorPago);
 			GXCCtl = "Z90MPNroLinMP_" + sGXsfl_572_idx;
 			Z90MPNroLinMP = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
 			GXCCtl = "Z91MPCodMP_" + sGXsfl_572_idx;
 			Z91MPCodMP = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
 			// These null flags are derived again from the current A values, not from the Z values
 			// just read, and give the same result as the earlier assignments.
-			n91MPCodMP = ((0==A91MPCodMP) ? true : false);
+			n91MPCodMP = (0==A91MPCodMP);
 			GXCCtl = "Z92MPGlosaMP_" + sGXsfl_572_idx;
 			Z92MPGlosaMP = cgiGet( GXCCtl);
-			n92MPGlosaMP = (String.IsNullOrEmpty(StringUtil.RTrim( A92MPGlosaMP)) ? true : false);
+			n92MPGlosaMP = String.IsNullOrEmpty(StringUtil.RTrim( A92MPGlosaMP));
 			GXCCtl = "Z93MPOrdenMP_" + sGXsfl_572_idx;
 			Z93MPOrdenMP = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
-			n93MPOrdenMP = ((0==A93MPOrdenMP) ? true : false);
+			n93MPOrdenMP = (0==A93MPOrdenMP);
 			GXCCtl = "Z94MPValorPago_" + sGXsfl_572_idx;
 			Z94MPValorPago = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-			n94MPValorPago = ((Convert.ToDecimal(0)==A94MPValorPago) ? true : false);
+			n94MPValorPago = (Convert.ToDecimal(0)==A94MPValorPago);
 			GXCCtl = "nRcdDeleted_83_" + sGXsfl_572_idx;
 			nRcdDeleted_83 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
 			GXCCtl = "nRcdExists_83_" + sGXsfl_572_idx;

@@ -165,20 +165,20 @@ namespace GeneXus.Programs {
          n247FERechazoEEGlosa = false;
          // A field that is empty after trimming trailing blanks is marked null rather than stored
          // as an empty string.
-         n247FERechazoEEGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A247FERechazoEEGlosa)) ? true : false);
+         n247FERechazoEEGlosa = String.IsNullOrEmpty(StringUtil.RTrim( A247FERechazoEEGlosa));
          A302FERechazoEEDescripcion = cgiGet( edtFERechazoEEDescripcion_Internalname);
          n302FERechazoEEDescripcion = false;
-         n302FERechazoEEDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A302FERechazoEEDescripcion)) ? true : false);
+         n302FERechazoEEDescripcion = String.IsNullOrEmpty(StringUtil.RTrim( A302FERechazoEEDescripcion));
          GXCCtl = "Z246FERechazoEEMotivo_" + sGXsfl_888_idx;
          Z246FERechazoEEMotivo = cgiGet( GXCCtl);
          GXCCtl = "Z247FERechazoEEGlosa_" + sGXsfl_888_idx;
          Z247FERechazoEEGlosa = cgiGet( GXCCtl);
          // This repeats the null test on the current value A247, not on the Z247 just read, so the
          // flag still reflects the posted field.
-         n247FERechazoEEGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A247FERechazoEEGlosa)) ? true : false);
+         n247FERechazoEEGlosa = String.IsNullOrEmpty(StringUtil.RTrim( A247FERechazoEEGlosa));
          GXCCtl = "Z302FERechazoEEDescripcion_" + sGXsfl_888_idx;
          Z302FERechazoEEDescripcion = cgiGet( GXCCtl);
-         n302FERechazoEEDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A302FERechazoEEDescripcion)) ? true : false);
+         n302FERechazoEEDescripcion = String.IsNullOrEmpty(StringUtil.RTrim( A302FERechazoEEDescripcion));
          GXCCtl = "nRcdDeleted_86_" + sGXsfl_888_idx;
          nRcdDeleted_86 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          GXCCtl = "nRcdExists_86_" + sGXsfl_888_idx;

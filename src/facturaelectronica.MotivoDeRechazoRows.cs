@@ -67,7 +67,7 @@ namespace GeneXus.Programs
          }
          // A zero value, from input or from the failed range check, always marks this field null,
          // whatever the branch above set.
-         n96REFIndGlobal = ((0==A96REFIndGlobal) ? true : false);
+         n96REFIndGlobal = (0==A96REFIndGlobal);
          if ( ! ( ( context.localUtil.CToN( cgiGet( edtREFTpoDocRef_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet( edtREFTpoDocRef_Internalname), ",", ".") <= Convert.ToDecimal( 999 )) ) )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REFTPODOCREF");
@@ -83,13 +83,13 @@ namespace GeneXus.Programs
             A97REFTpoDocRef = (short)(context.localUtil.CToN( cgiGet( edtREFTpoDocRef_Internalname), ",", "."));
             n97REFTpoDocRef = false;
          }
-         n97REFTpoDocRef = ((0==A97REFTpoDocRef) ? true : false);
+         n97REFTpoDocRef = (0==A97REFTpoDocRef);
          // The series has no range check; any posted text is taken as is.
          A98REFSerie = cgiGet( edtREFSerie_Internalname);
          n98REFSerie = false;
          // A value of only spaces counts as null because it is right-trimmed before the empty
          // test.
-         n98REFSerie = (String.IsNullOrEmpty(StringUtil.RTrim( A98REFSerie)) ? true : false);
+         n98REFSerie = String.IsNullOrEmpty(StringUtil.RTrim( A98REFSerie));
          if ( ! ( ( context.localUtil.CToN( cgiGet( edtREFNroCFERef_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet( edtREFNroCFERef_Internalname), ",", ".") <= Convert.ToDecimal( 9999999 )) ) )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REFNROCFEREF");
@@ -105,10 +105,10 @@ namespace GeneXus.Programs
             A99REFNroCFERef = (int)(context.localUtil.CToN( cgiGet( edtREFNroCFERef_Internalname), ",", "."));
             n99REFNroCFERef = false;
          }
-         n99REFNroCFERef = ((0==A99REFNroCFERef) ? true : false);
+         n99REFNroCFERef = (0==A99REFNroCFERef);
          A100REFRazonRef = cgiGet( edtREFRazonRef_Internalname);
          n100REFRazonRef = false;
-         n100REFRazonRef = (String.IsNullOrEmpty(StringUtil.RTrim( A100REFRazonRef)) ? true : false);
+         n100REFRazonRef = String.IsNullOrEmpty(StringUtil.RTrim( A100REFRazonRef));
          // The date is checked with format 2. An invalid date queues an error and becomes
          // DateTime.MinValue, which the null flag below then treats as empty.
          if ( context.localUtil.VCDate( cgiGet( edtREFFechaCFEref_Internalname), 2) == 0 )
@@ -128,7 +128,7 @@ namespace GeneXus.Programs
          }
          // DateTime.MinValue always means null here, so a bad date and an empty date end up the
          // same.
-         n101REFFechaCFEref = ((DateTime.MinValue==A101REFFechaCFEref) ? true : false);
+         n101REFFechaCFEref = (DateTime.MinValue==A101REFFechaCFEref);
          // The Z values come back from hidden fields posted with the row. They hold the values the
          // row had when it was sent, separate from the edited A values read above.
          GXCCtl = "Z95REFNroLinRef_" + sGXsfl_584_idx;
@@ -137,24 +137,24 @@ namespace GeneXus.Programs
          Z96REFIndGlobal = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          // The null flags are recomputed from the edited A values, not from the Z values just
          // read.
-         n96REFIndGlobal = ((0==A96REFIndGlobal) ? true : false);
+         n96REFIndGlobal = (0==A96REFIndGlobal);
          GXCCtl = "Z97REFTpoDocRef_" + sGXsfl_584_idx;
          Z97REFTpoDocRef = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
-         n97REFTpoDocRef = ((0==A97REFTpoDocRef) ? true : false);
+         n97REFTpoDocRef = (0==A97REFTpoDocRef);
          GXCCtl = "Z98REFSerie_" + sGXsfl_584_idx;
          Z98REFSerie = cgiGet( GXCCtl);
-         n98REFSerie = (String.IsNullOrEmpty(StringUtil.RTrim( A98REFSerie)) ? true : false);
+         n98REFSerie = String.IsNullOrEmpty(StringUtil.RTrim( A98REFSerie));
          GXCCtl = "Z99REFNroCFERef_" + sGXsfl_584_idx;
          Z99REFNroCFERef = (int)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
-         n99REFNroCFERef = ((0==A99REFNroCFERef) ? true : false);
+         n99REFNroCFERef = (0==A99REFNroCFERef);
          GXCCtl = "Z100REFRazonRef_" + sGXsfl_584_idx;
          Z100REFRazonRef = cgiGet( GXCCtl);
-         n100REFRazonRef = (String.IsNullOrEmpty(StringUtil.RTrim( A100REFRazonRef)) ? true : false);
+         n100REFRazonRef = String.IsNullOrEmpty(StringUtil.RTrim( A100REFRazonRef));
          GXCCtl = "Z101REFFechaCFEref_" + sGXsfl_584_idx;
          // The Z date is parsed with format 0, not the format 2 used for the edited value. This
          // matches the writer's format for hidden dates, so the two must change together.
          Z101REFFechaCFEref = context.localUtil.CToD( cgiGet( GXCCtl), 0);
-         n101REFFechaCFEref = ((DateTime.MinValue==A101REFFechaCFEref) ? true : false);
+         n101REFFechaCFEref = (DateTime.MinValue==A101REFFechaCFEref);
          // The deleted, exists and modified markers round-trip through hidden fields. This is how
          // the row's state survives between posts.
          GXCCtl = "nRcdDeleted_84_" + sGXsfl_584_idx;
@@ -322,20 +322,20 @@ namespace GeneXus.Programs
          A222FERechazoGlosa = cgiGet( edtFERechazoGlosa_Internalname);
          n222FERechazoGlosa = false;
          // Empty or blank text marks the gloss null, replacing the false set just before.
-         n222FERechazoGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A222FERechazoGlosa)) ? true : false);
+         n222FERechazoGlosa = String.IsNullOrEmpty(StringUtil.RTrim( A222FERechazoGlosa));
          A301FERechazoDescripcion = cgiGet( edtFERechazoDescripcion_Internalname);
          n301FERechazoDescripcion = false;
-         n301FERechazoDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A301FERechazoDescripcion)) ? true : false);
+         n301FERechazoDescripcion = String.IsNullOrEmpty(StringUtil.RTrim( A301FERechazoDescripcion));
          GXCCtl = "Z221FERechazoMotivo_" + sGXsfl_878_idx;
          Z221FERechazoMotivo = cgiGet( GXCCtl);
          GXCCtl = "Z222FERechazoGlosa_" + sGXsfl_878_idx;
          Z222FERechazoGlosa = cgiGet( GXCCtl);
          // The null flags are recomputed after the Z reads and still depend only on the edited
          // values.
-         n222FERechazoGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A222FERechazoGlosa)) ? true : false);
+         n222FERechazoGlosa = String.IsNullOrEmpty(StringUtil.RTrim( A222FERechazoGlosa));
          GXCCtl = "Z301FERechazoDescripcion_" + sGXsfl_878_idx;
          Z301FERechazoDescripcion = cgiGet( GXCCtl);
-         n301FERechazoDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A301FERechazoDescripcion)) ? true : false);
+         n301FERechazoDescripcion = String.IsNullOrEmpty(StringUtil.RTrim( A301FERechazoDescripcion));
          GXCCtl = "nRcdDeleted_85_" + sGXsfl_878_idx;
          nRcdDeleted_85 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          GXCCtl = "nRcdExists_85_" + sGXsfl_878_idx;

@@ -110,13 +110,13 @@ namespace GeneXus.Programs {
                // therefore ends up marked as null, not stored as zero.
                n4FEIDDocTipoCFE = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)));
-               n4FEIDDocTipoCFE = (bool)(((A4FEIDDocTipoCFE==0) ? true : false)) ;
+               n4FEIDDocTipoCFE = (A4FEIDDocTipoCFE==0) ;
                A5FEIDDocSerie = cgiGet( edtFEIDDocSerie_Internalname);
                n5FEIDDocSerie = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A5FEIDDocSerie", A5FEIDDocSerie);
                // A text field counts as null when it is empty after trimming trailing spaces, so a
                // string of only spaces is stored as null.
-               n5FEIDDocSerie = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A5FEIDDocSerie), "")==0) ? true : false)) ;
+               n5FEIDDocSerie = (StringUtil.StrCmp(StringUtil.RTrim( A5FEIDDocSerie), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDocNro_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDocNro_Internalname), ",", ".") > Convert.ToDecimal( 9999999 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCNRO");
@@ -139,11 +139,11 @@ namespace GeneXus.Programs {
                }
                // This recompute comes after both branches on purpose: whichever branch ran, a
                // final value of 0 means null.
-               n6FEIDDocNro = (bool)(((A6FEIDDocNro==0) ? true : false)) ;
+               n6FEIDDocNro = (A6FEIDDocNro==0) ;
                A571FEIDDocNroInterno = cgiGet( edtFEIDDocNroInterno_Internalname);
                n571FEIDDocNroInterno = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A571FEIDDocNroInterno", A571FEIDDocNroInterno);
-               n571FEIDDocNroInterno = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A571FEIDDocNroInterno), "")==0) ? true : false)) ;
+               n571FEIDDocNroInterno = (StringUtil.StrCmp(StringUtil.RTrim( A571FEIDDocNroInterno), "")==0) ;
                if ( context.localUtil.VCDate( cgiGet( edtFEIDDocFchEmis_Internalname), 2) == 0 )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"A-5-Fecha del Comprobante"}), 1, "FEIDDOCFCHEMIS");
@@ -163,7 +163,7 @@ namespace GeneXus.Programs {
                }
                // DateTime.MinValue is the empty-date marker, so both a failed date and a blank
                // date end up flagged as null.
-               n7FEIDDocFchEmis = (bool)(((A7FEIDDocFchEmis==DateTime.MinValue)) ? true : false) ;
+               n7FEIDDocFchEmis = (A7FEIDDocFchEmis==DateTime.MinValue) ;
                if ( context.localUtil.VCDate( cgiGet( edtFEIDDocFchValor_Internalname), 2) == 0 )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"A-5.1 Fecha Valor del Comprobante"}), 1, "FEIDDOCFCHVALOR");
@@ -181,7 +181,7 @@ namespace GeneXus.Programs {
                   n572FEIDDocFchValor = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A572FEIDDocFchValor", context.localUtil.Format(A572FEIDDocFchValor, "99/99/99"));
                }
-               n572FEIDDocFchValor = (bool)(((A572FEIDDocFchValor==DateTime.MinValue)) ? true : false) ;
+               n572FEIDDocFchValor = (A572FEIDDocFchValor==DateTime.MinValue) ;
                // Code fields like this one accept 0 to 99 and are echoed with width 2.
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDocTipoTraslado_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDocTipoTraslado_Internalname), ",", ".") > Convert.ToDecimal( 99 ) ) )
                {
@@ -200,7 +200,7 @@ namespace GeneXus.Programs {
                   n8FEIDDocTipoTraslado = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A8FEIDDocTipoTraslado", StringUtil.LTrim( StringUtil.Str( (decimal)(A8FEIDDocTipoTraslado), 2, 0)));
                }
-               n8FEIDDocTipoTraslado = (bool)(((A8FEIDDocTipoTraslado==0) ? true : false)) ;
+               n8FEIDDocTipoTraslado = (A8FEIDDocTipoTraslado==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDOCIndPropiedadType_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDOCIndPropiedadType_Internalname), ",", ".") > Convert.ToDecimal( 99 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCINDPROPIEDADTYPE");
@@ -218,7 +218,7 @@ namespace GeneXus.Programs {
                   n520FEIDDOCIndPropiedadType = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A520FEIDDOCIndPropiedadType", StringUtil.LTrim( StringUtil.Str( (decimal)(A520FEIDDOCIndPropiedadType), 2, 0)));
                }
-               n520FEIDDOCIndPropiedadType = (bool)(((A520FEIDDOCIndPropiedadType==0) ? true : false)) ;
+               n520FEIDDOCIndPropiedadType = (A520FEIDDOCIndPropiedadType==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDOCTipoDocProp_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDOCTipoDocProp_Internalname), ",", ".") > Convert.ToDecimal( 99 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCTIPODOCPROP");
@@ -236,23 +236,23 @@ namespace GeneXus.Programs {
                   n521FEIDDOCTipoDocProp = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A521FEIDDOCTipoDocProp", StringUtil.LTrim( StringUtil.Str( (decimal)(A521FEIDDOCTipoDocProp), 2, 0)));
                }
-               n521FEIDDOCTipoDocProp = (bool)(((A521FEIDDOCTipoDocProp==0) ? true : false)) ;
+               n521FEIDDOCTipoDocProp = (A521FEIDDOCTipoDocProp==0) ;
                A522FEIDDOCCodPaisProp = cgiGet( edtFEIDDOCCodPaisProp_Internalname);
                n522FEIDDOCCodPaisProp = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A522FEIDDOCCodPaisProp", A522FEIDDOCCodPaisProp);
-               n522FEIDDOCCodPaisProp = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A522FEIDDOCCodPaisProp), "")==0) ? true : false)) ;
+               n522FEIDDOCCodPaisProp = (StringUtil.StrCmp(StringUtil.RTrim( A522FEIDDOCCodPaisProp), "")==0) ;
                A523FEIDDOCDocProp = cgiGet( edtFEIDDOCDocProp_Internalname);
                n523FEIDDOCDocProp = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A523FEIDDOCDocProp", A523FEIDDOCDocProp);
-               n523FEIDDOCDocProp = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A523FEIDDOCDocProp), "")==0) ? true : false)) ;
+               n523FEIDDOCDocProp = (StringUtil.StrCmp(StringUtil.RTrim( A523FEIDDOCDocProp), "")==0) ;
                A524FEIDDOCDocPropExt = cgiGet( edtFEIDDOCDocPropExt_Internalname);
                n524FEIDDOCDocPropExt = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A524FEIDDOCDocPropExt", A524FEIDDOCDocPropExt);
-               n524FEIDDOCDocPropExt = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A524FEIDDOCDocPropExt), "")==0) ? true : false)) ;
+               n524FEIDDOCDocPropExt = (StringUtil.StrCmp(StringUtil.RTrim( A524FEIDDOCDocPropExt), "")==0) ;
                A525FEIDDOCRznSocType = cgiGet( edtFEIDDOCRznSocType_Internalname);
                n525FEIDDOCRznSocType = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A525FEIDDOCRznSocType", A525FEIDDOCRznSocType);
-               n525FEIDDOCRznSocType = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A525FEIDDOCRznSocType), "")==0)) ? true : false) ;
+               n525FEIDDOCRznSocType = (StringUtil.StrCmp(StringUtil.RTrim( A525FEIDDOCRznSocType), "")==0) ;
                if ( context.localUtil.VCDate( cgiGet( edtFEIDDocPeriodoDesde_Internalname), 2) == 0 )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"A-7-Período desde"}), 1, "FEIDDOCPERIODODESDE");
@@ -270,7 +270,7 @@ namespace GeneXus.Programs {
                   n9FEIDDocPeriodoDesde = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A9FEIDDocPeriodoDesde", context.localUtil.Format(A9FEIDDocPeriodoDesde, "99/99/99"));
                }
-               n9FEIDDocPeriodoDesde = (bool)(((A9FEIDDocPeriodoDesde==DateTime.MinValue)) ? true : false) ;
+               n9FEIDDocPeriodoDesde = (A9FEIDDocPeriodoDesde==DateTime.MinValue) ;
                if ( context.localUtil.VCDate( cgiGet( edtFEIDDocPeriodoHasta_Internalname), 2) == 0 )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"A-8-Período hasta"}), 1, "FEIDDOCPERIODOHASTA");
@@ -288,7 +288,7 @@ namespace GeneXus.Programs {
                   n10FEIDDocPeriodoHasta = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A10FEIDDocPeriodoHasta", context.localUtil.Format(A10FEIDDocPeriodoHasta, "99/99/99"));
                }
-               n10FEIDDocPeriodoHasta = (bool)(((A10FEIDDocPeriodoHasta==DateTime.MinValue)) ? true : false) ;
+               n10FEIDDocPeriodoHasta = (A10FEIDDocPeriodoHasta==DateTime.MinValue) ;
                // This field accepts only 0 to 9 and is echoed with width 1, without LTrim, because
                // a one-digit width leaves no padding to trim.
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDocMntBruto_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDocMntBruto_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
@@ -308,13 +308,13 @@ namespace GeneXus.Programs {
                   n11FEIDDocMntBruto = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A11FEIDDocMntBruto", StringUtil.Str( (decimal)(A11FEIDDocMntBruto), 1, 0));
                }
-               n11FEIDDocMntBruto = (bool)(((A11FEIDDocMntBruto==0)) ? true : false) ;
+               n11FEIDDocMntBruto = (A11FEIDDocMntBruto==0) ;
                cmbFEIDDocFmaPago.Name = cmbFEIDDocFmaPago_Internalname ;
                cmbFEIDDocFmaPago.CurrentValue = cgiGet( cmbFEIDDocFmaPago_Internalname);
                A12FEIDDocFmaPago = (short)(NumberUtil.Val( cgiGet( cmbFEIDDocFmaPago_Internalname), "."));
                n12FEIDDocFmaPago = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A12FEIDDocFmaPago", StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0));
-               n12FEIDDocFmaPago = (bool)(((A12FEIDDocFmaPago==0) ? true : false)) ;
+               n12FEIDDocFmaPago = (A12FEIDDocFmaPago==0) ;
                if ( context.localUtil.VCDate( cgiGet( edtFEIDDocFchVenc_Internalname), 2) == 0 )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"A-12-Fecha de vencimientos"}), 1, "FEIDDOCFCHVENC");
@@ -332,11 +332,11 @@ namespace GeneXus.Programs {
                   n13FEIDDocFchVenc = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A13FEIDDocFchVenc", context.localUtil.Format(A13FEIDDocFchVenc, "99/99/99"));
                }
-               n13FEIDDocFchVenc = (bool)(((A13FEIDDocFchVenc==DateTime.MinValue)) ? true : false) ;
+               n13FEIDDocFchVenc = (A13FEIDDocFchVenc==DateTime.MinValue) ;
                A311FEIDDocClauVenta = cgiGet( edtFEIDDocClauVenta_Internalname);
                n311FEIDDocClauVenta = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A311FEIDDocClauVenta", A311FEIDDocClauVenta);
-               n311FEIDDocClauVenta = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A311FEIDDocClauVenta), "")==0)) ? true : false) ;
+               n311FEIDDocClauVenta = (StringUtil.StrCmp(StringUtil.RTrim( A311FEIDDocClauVenta), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDocModVenta_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDocModVenta_Internalname), ",", ".") > Convert.ToDecimal( 99 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCMODVENTA");
@@ -354,7 +354,7 @@ namespace GeneXus.Programs {
                   n312FEIDDocModVenta = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A312FEIDDocModVenta", StringUtil.LTrim( StringUtil.Str( (decimal)(A312FEIDDocModVenta), 2, 0)));
                }
-               n312FEIDDocModVenta = (bool)(((A312FEIDDocModVenta==0)) ? true : false) ;
+               n312FEIDDocModVenta = (A312FEIDDocModVenta==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDocViaTransp_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDocViaTransp_Internalname), ",", ".") > Convert.ToDecimal( 99 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCVIATRANSP");
@@ -372,11 +372,11 @@ namespace GeneXus.Programs {
                   n313FEIDDocViaTransp = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A313FEIDDocViaTransp", StringUtil.LTrim( StringUtil.Str( (decimal)(A313FEIDDocViaTransp), 2, 0)));
                }
-               n313FEIDDocViaTransp = (bool)(((A313FEIDDocViaTransp==0)) ? true : false) ;
+               n313FEIDDocViaTransp = (A313FEIDDocViaTransp==0) ;
                A435FEIDDocInfoAdicionalDoc = cgiGet( edtFEIDDocInfoAdicionalDoc_Internalname);
                n435FEIDDocInfoAdicionalDoc = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A435FEIDDocInfoAdicionalDoc", A435FEIDDocInfoAdicionalDoc);
-               n435FEIDDocInfoAdicionalDoc = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A435FEIDDocInfoAdicionalDoc), "")==0)) ? true : false) ;
+               n435FEIDDocInfoAdicionalDoc = (StringUtil.StrCmp(StringUtil.RTrim( A435FEIDDocInfoAdicionalDoc), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDOCIndIVAalDiaType_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDOCIndIVAalDiaType_Internalname), ",", ".") > Convert.ToDecimal( 99 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCINDIVAALDIATYPE");
@@ -394,7 +394,7 @@ namespace GeneXus.Programs {
                   n516FEIDDOCIndIVAalDiaType = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A516FEIDDOCIndIVAalDiaType", StringUtil.LTrim( StringUtil.Str( (decimal)(A516FEIDDOCIndIVAalDiaType), 2, 0)));
                }
-               n516FEIDDOCIndIVAalDiaType = (bool)(((A516FEIDDOCIndIVAalDiaType==0)) ? true : false) ;
+               n516FEIDDOCIndIVAalDiaType = (A516FEIDDOCIndIVAalDiaType==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDOCSecProf_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDOCSecProf_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCSECPROF");
@@ -412,7 +412,7 @@ namespace GeneXus.Programs {
                   n517FEIDDOCSecProf = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A517FEIDDOCSecProf", StringUtil.Str( (decimal)(A517FEIDDOCSecProf), 1, 0));
                }
-               n517FEIDDOCSecProf = (bool)(((A517FEIDDOCSecProf==0)) ? true : false) ;
+               n517FEIDDOCSecProf = (A517FEIDDOCSecProf==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDOCIndPagCta3ros_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDOCIndPagCta3ros_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCINDPAGCTA3ROS");
@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
                   n518FEIDDOCIndPagCta3ros = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A518FEIDDOCIndPagCta3ros", StringUtil.Str( (decimal)(A518FEIDDOCIndPagCta3ros), 1, 0));
                }
-               n518FEIDDOCIndPagCta3ros = (bool)(((A518FEIDDOCIndPagCta3ros==0)) ? true : false) ;
+               n518FEIDDOCIndPagCta3ros = (A518FEIDDOCIndPagCta3ros==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDOCIndCobPropia_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDOCIndCobPropia_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCINDCOBPROPIA");
@@ -448,7 +448,7 @@ namespace GeneXus.Programs {
                   n519FEIDDOCIndCobPropia = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A519FEIDDOCIndCobPropia", StringUtil.Str( (decimal)(A519FEIDDOCIndCobPropia), 1, 0));
                }
-               n519FEIDDOCIndCobPropia = (bool)(((A519FEIDDOCIndCobPropia==0)) ? true : false) ;
+               n519FEIDDOCIndCobPropia = (A519FEIDDOCIndCobPropia==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDOCIndCompraMEReventa_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDOCIndCompraMEReventa_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCINDCOMPRAMEREVENTA");
@@ -466,7 +466,7 @@ namespace GeneXus.Programs {
                   n587FEIDDOCIndCompraMEReventa = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A587FEIDDOCIndCompraMEReventa", StringUtil.Str( (decimal)(A587FEIDDOCIndCompraMEReventa), 1, 0));
                }
-               n587FEIDDOCIndCompraMEReventa = (bool)(((A587FEIDDOCIndCompraMEReventa==0)) ? true : false) ;
+               n587FEIDDOCIndCompraMEReventa = (A587FEIDDOCIndCompraMEReventa==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEEMIRUCEmisor_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEEMIRUCEmisor_Internalname), ",", ".") > Convert.ToDecimal( 999999999999L ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEEMIRUCEMISOR");
@@ -484,27 +484,27 @@ namespace GeneXus.Programs {
                   n14FEEMIRUCEmisor = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A14FEEMIRUCEmisor), 12, 0)));
                }
-               n14FEEMIRUCEmisor = (bool)(((A14FEEMIRUCEmisor==0)) ? true : false) ;
+               n14FEEMIRUCEmisor = (A14FEEMIRUCEmisor==0) ;
                A15FEEMIRznSoc = cgiGet( edtFEEMIRznSoc_Internalname);
                n15FEEMIRznSoc = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A15FEEMIRznSoc", A15FEEMIRznSoc);
-               n15FEEMIRznSoc = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A15FEEMIRznSoc), "")==0)) ? true : false) ;
+               n15FEEMIRznSoc = (StringUtil.StrCmp(StringUtil.RTrim( A15FEEMIRznSoc), "")==0) ;
                A16FEEMINomComercial = cgiGet( edtFEEMINomComercial_Internalname);
                n16FEEMINomComercial = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A16FEEMINomComercial", A16FEEMINomComercial);
-               n16FEEMINomComercial = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A16FEEMINomComercial), "")==0)) ? true : false) ;
+               n16FEEMINomComercial = (StringUtil.StrCmp(StringUtil.RTrim( A16FEEMINomComercial), "")==0) ;
                A17FEEMIGiroEmis = cgiGet( edtFEEMIGiroEmis_Internalname);
                n17FEEMIGiroEmis = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A17FEEMIGiroEmis", A17FEEMIGiroEmis);
-               n17FEEMIGiroEmis = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A17FEEMIGiroEmis), "")==0)) ? true : false) ;
+               n17FEEMIGiroEmis = (StringUtil.StrCmp(StringUtil.RTrim( A17FEEMIGiroEmis), "")==0) ;
                A19FEEMICorreoEmisor = cgiGet( edtFEEMICorreoEmisor_Internalname);
                n19FEEMICorreoEmisor = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A19FEEMICorreoEmisor", A19FEEMICorreoEmisor);
-               n19FEEMICorreoEmisor = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A19FEEMICorreoEmisor), "")==0)) ? true : false) ;
+               n19FEEMICorreoEmisor = (StringUtil.StrCmp(StringUtil.RTrim( A19FEEMICorreoEmisor), "")==0) ;
                A20FEEMIEmiSucursal = cgiGet( edtFEEMIEmiSucursal_Internalname);
                n20FEEMIEmiSucursal = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A20FEEMIEmiSucursal", A20FEEMIEmiSucursal);
-               n20FEEMIEmiSucursal = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A20FEEMIEmiSucursal), "")==0)) ? true : false) ;
+               n20FEEMIEmiSucursal = (StringUtil.StrCmp(StringUtil.RTrim( A20FEEMIEmiSucursal), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEEMICdgDGISucur_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEEMICdgDGISucur_Internalname), ",", ".") > Convert.ToDecimal( 9999 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEEMICDGDGISUCUR");
@@ -522,57 +522,57 @@ namespace GeneXus.Programs {
                   n21FEEMICdgDGISucur = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A21FEEMICdgDGISucur", StringUtil.LTrim( StringUtil.Str( (decimal)(A21FEEMICdgDGISucur), 4, 0)));
                }
-               n21FEEMICdgDGISucur = (bool)(((A21FEEMICdgDGISucur==0)) ? true : false) ;
+               n21FEEMICdgDGISucur = (A21FEEMICdgDGISucur==0) ;
                A22FEEMIDomFiscal = cgiGet( edtFEEMIDomFiscal_Internalname);
                n22FEEMIDomFiscal = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A22FEEMIDomFiscal", A22FEEMIDomFiscal);
-               n22FEEMIDomFiscal = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A22FEEMIDomFiscal), "")==0)) ? true : false) ;
+               n22FEEMIDomFiscal = (StringUtil.StrCmp(StringUtil.RTrim( A22FEEMIDomFiscal), "")==0) ;
                A23FEEMICiudad = cgiGet( edtFEEMICiudad_Internalname);
                n23FEEMICiudad = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A23FEEMICiudad", A23FEEMICiudad);
-               n23FEEMICiudad = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A23FEEMICiudad), "")==0)) ? true : false) ;
+               n23FEEMICiudad = (StringUtil.StrCmp(StringUtil.RTrim( A23FEEMICiudad), "")==0) ;
                A24FEEMIDepartamento = cgiGet( edtFEEMIDepartamento_Internalname);
                n24FEEMIDepartamento = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A24FEEMIDepartamento", A24FEEMIDepartamento);
-               n24FEEMIDepartamento = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A24FEEMIDepartamento), "")==0)) ? true : false) ;
+               n24FEEMIDepartamento = (StringUtil.StrCmp(StringUtil.RTrim( A24FEEMIDepartamento), "")==0) ;
                A436FEEMIInfoAdicionalEmisor = cgiGet( edtFEEMIInfoAdicionalEmisor_Internalname);
                n436FEEMIInfoAdicionalEmisor = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A436FEEMIInfoAdicionalEmisor", A436FEEMIInfoAdicionalEmisor);
-               n436FEEMIInfoAdicionalEmisor = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A436FEEMIInfoAdicionalEmisor), "")==0)) ? true : false) ;
+               n436FEEMIInfoAdicionalEmisor = (StringUtil.StrCmp(StringUtil.RTrim( A436FEEMIInfoAdicionalEmisor), "")==0) ;
                cmbFERECTipoDocRecep.Name = cmbFERECTipoDocRecep_Internalname ;
                cmbFERECTipoDocRecep.CurrentValue = cgiGet( cmbFERECTipoDocRecep_Internalname);
                A25FERECTipoDocRecep = (short)(NumberUtil.Val( cgiGet( cmbFERECTipoDocRecep_Internalname), "."));
                n25FERECTipoDocRecep = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A25FERECTipoDocRecep", StringUtil.LTrim( StringUtil.Str( (decimal)(A25FERECTipoDocRecep), 2, 0)));
-               n25FERECTipoDocRecep = (bool)(((A25FERECTipoDocRecep==0)) ? true : false) ;
+               n25FERECTipoDocRecep = (A25FERECTipoDocRecep==0) ;
                A26FERECCodPaisRecep = cgiGet( edtFERECCodPaisRecep_Internalname);
                n26FERECCodPaisRecep = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A26FERECCodPaisRecep", A26FERECCodPaisRecep);
-               n26FERECCodPaisRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A26FERECCodPaisRecep), "")==0)) ? true : false) ;
+               n26FERECCodPaisRecep = (StringUtil.StrCmp(StringUtil.RTrim( A26FERECCodPaisRecep), "")==0) ;
                A27FERECDocRecep = cgiGet( edtFERECDocRecep_Internalname);
                n27FERECDocRecep = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A27FERECDocRecep", A27FERECDocRecep);
-               n27FERECDocRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A27FERECDocRecep), "")==0)) ? true : false) ;
+               n27FERECDocRecep = (StringUtil.StrCmp(StringUtil.RTrim( A27FERECDocRecep), "")==0) ;
                A28FERECRznSocRecep = cgiGet( edtFERECRznSocRecep_Internalname);
                n28FERECRznSocRecep = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A28FERECRznSocRecep", A28FERECRznSocRecep);
-               n28FERECRznSocRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A28FERECRznSocRecep), "")==0)) ? true : false) ;
+               n28FERECRznSocRecep = (StringUtil.StrCmp(StringUtil.RTrim( A28FERECRznSocRecep), "")==0) ;
                A29FERECDirRecep = cgiGet( edtFERECDirRecep_Internalname);
                n29FERECDirRecep = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A29FERECDirRecep", A29FERECDirRecep);
-               n29FERECDirRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A29FERECDirRecep), "")==0)) ? true : false) ;
+               n29FERECDirRecep = (StringUtil.StrCmp(StringUtil.RTrim( A29FERECDirRecep), "")==0) ;
                A30FERECCiudadRecep = cgiGet( edtFERECCiudadRecep_Internalname);
                n30FERECCiudadRecep = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A30FERECCiudadRecep", A30FERECCiudadRecep);
-               n30FERECCiudadRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A30FERECCiudadRecep), "")==0)) ? true : false) ;
+               n30FERECCiudadRecep = (StringUtil.StrCmp(StringUtil.RTrim( A30FERECCiudadRecep), "")==0) ;
                A31FERECDeptoRecep = cgiGet( edtFERECDeptoRecep_Internalname);
                n31FERECDeptoRecep = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A31FERECDeptoRecep", A31FERECDeptoRecep);
-               n31FERECDeptoRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A31FERECDeptoRecep), "")==0)) ? true : false) ;
+               n31FERECDeptoRecep = (StringUtil.StrCmp(StringUtil.RTrim( A31FERECDeptoRecep), "")==0) ;
                A296FERECPaisRecep = cgiGet( edtFERECPaisRecep_Internalname);
                n296FERECPaisRecep = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A296FERECPaisRecep", A296FERECPaisRecep);
-               n296FERECPaisRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A296FERECPaisRecep), "")==0)) ? true : false) ;
+               n296FERECPaisRecep = (StringUtil.StrCmp(StringUtil.RTrim( A296FERECPaisRecep), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFERECCP_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFERECCP_Internalname), ",", ".") > Convert.ToDecimal( 99999 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FERECCP");
@@ -590,23 +590,23 @@ namespace GeneXus.Programs {
                   n32FERECCP = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A32FERECCP", StringUtil.LTrim( StringUtil.Str( (decimal)(A32FERECCP), 5, 0)));
                }
-               n32FERECCP = (bool)(((A32FERECCP==0)) ? true : false) ;
+               n32FERECCP = (A32FERECCP==0) ;
                A33FERECInfoAdicional = cgiGet( edtFERECInfoAdicional_Internalname);
                n33FERECInfoAdicional = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A33FERECInfoAdicional", A33FERECInfoAdicional);
-               n33FERECInfoAdicional = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A33FERECInfoAdicional), "")==0)) ? true : false) ;
+               n33FERECInfoAdicional = (StringUtil.StrCmp(StringUtil.RTrim( A33FERECInfoAdicional), "")==0) ;
                A297FERECLugarDestEnt = cgiGet( edtFERECLugarDestEnt_Internalname);
                n297FERECLugarDestEnt = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A297FERECLugarDestEnt", A297FERECLugarDestEnt);
-               n297FERECLugarDestEnt = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A297FERECLugarDestEnt), "")==0)) ? true : false) ;
+               n297FERECLugarDestEnt = (StringUtil.StrCmp(StringUtil.RTrim( A297FERECLugarDestEnt), "")==0) ;
                A298FERECCompraId = cgiGet( edtFERECCompraId_Internalname);
                n298FERECCompraId = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A298FERECCompraId", A298FERECCompraId);
-               n298FERECCompraId = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A298FERECCompraId), "")==0)) ? true : false) ;
+               n298FERECCompraId = (StringUtil.StrCmp(StringUtil.RTrim( A298FERECCompraId), "")==0) ;
                A34FETOTTpoMoneda = cgiGet( edtFETOTTpoMoneda_Internalname);
                n34FETOTTpoMoneda = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A34FETOTTpoMoneda", A34FETOTTpoMoneda);
-               n34FETOTTpoMoneda = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A34FETOTTpoMoneda), "")==0)) ? true : false) ;
+               n34FETOTTpoMoneda = (StringUtil.StrCmp(StringUtil.RTrim( A34FETOTTpoMoneda), "")==0) ;
                // The exchange rate is a decimal from 0 to 9999.999 and keeps up to three decimals.
                // For example, 38.5 is echoed as "38.500" (width 8, 3 decimals).
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTTpoCambio_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFETOTTpoCambio_Internalname), ",", ".") > 9999.999m ) )
@@ -627,7 +627,7 @@ namespace GeneXus.Programs {
                   n35FETOTTpoCambio = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A35FETOTTpoCambio", StringUtil.LTrim( StringUtil.Str( A35FETOTTpoCambio, 8, 3)));
                }
-               n35FETOTTpoCambio = (bool)(((A35FETOTTpoCambio==0)) ? true : false) ;
+               n35FETOTTpoCambio = (A35FETOTTpoCambio==0) ;
                // Amounts accept 0 to 999999999999999.99 and are echoed as width 18 with 2
                // decimals. Negative values are rejected for these fields.
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntNoGrv_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntNoGrv_Internalname), ",", ".") >  999999999999999.99m ) )
@@ -647,7 +647,7 @@ namespace GeneXus.Programs {
                   n36FETOTMntNoGrv = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A36FETOTMntNoGrv", StringUtil.LTrim( StringUtil.Str( A36FETOTMntNoGrv, 18, 2)));
                }
-               n36FETOTMntNoGrv = (bool)(((A36FETOTMntNoGrv==0)) ? true : false) ;
+               n36FETOTMntNoGrv = (A36FETOTMntNoGrv==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntExpoyAsim_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntExpoyAsim_Internalname), ",", ".") >  999999999999999.99m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTMNTEXPOYASIM");
@@ -665,7 +665,7 @@ namespace GeneXus.Programs {
                   n37FETOTMntExpoyAsim = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A37FETOTMntExpoyAsim", StringUtil.LTrim( StringUtil.Str( A37FETOTMntExpoyAsim, 18, 2)));
                }
-               n37FETOTMntExpoyAsim = (bool)(((A37FETOTMntExpoyAsim==0)) ? true : false) ;
+               n37FETOTMntExpoyAsim = (A37FETOTMntExpoyAsim==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntImpuestoPerc_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntImpuestoPerc_Internalname), ",", ".") >  999999999999999.99m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTMNTIMPUESTOPERC");
@@ -683,7 +683,7 @@ namespace GeneXus.Programs {
                   n38FETOTMntImpuestoPerc = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A38FETOTMntImpuestoPerc", StringUtil.LTrim( StringUtil.Str( A38FETOTMntImpuestoPerc, 18, 2)));
                }
-               n38FETOTMntImpuestoPerc = (bool)(((A38FETOTMntImpuestoPerc==0)) ? true : false) ;
+               n38FETOTMntImpuestoPerc = (A38FETOTMntImpuestoPerc==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntIVaenSusp_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntIVaenSusp_Internalname), ",", ".") >  999999999999999.99m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTMNTIVAENSUSP");
@@ -701,7 +701,7 @@ namespace GeneXus.Programs {
                   n39FETOTMntIVaenSusp = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A39FETOTMntIVaenSusp", StringUtil.LTrim( StringUtil.Str( A39FETOTMntIVaenSusp, 18, 2)));
                }
-               n39FETOTMntIVaenSusp = (bool)(((A39FETOTMntIVaenSusp==0)) ? true : false) ;
+               n39FETOTMntIVaenSusp = (A39FETOTMntIVaenSusp==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntNetoIvaTasaMin_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntNetoIvaTasaMin_Internalname), ",", ".") >  999999999999999.99m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTMNTNETOIVATASAMIN");
@@ -719,7 +719,7 @@ namespace GeneXus.Programs {
                   n40FETOTMntNetoIvaTasaMin = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A40FETOTMntNetoIvaTasaMin", StringUtil.LTrim( StringUtil.Str( A40FETOTMntNetoIvaTasaMin, 18, 2)));
                }
-               n40FETOTMntNetoIvaTasaMin = (bool)(((A40FETOTMntNetoIvaTasaMin==0)) ? true : false) ;
+               n40FETOTMntNetoIvaTasaMin = (A40FETOTMntNetoIvaTasaMin==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntNetoIVATasaBasica_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntNetoIVATasaBasica_Internalname), ",", ".") >  999999999999999.99m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTMNTNETOIVATASABASICA");
@@ -737,7 +737,7 @@ namespace GeneXus.Programs {
                   n41FETOTMntNetoIVATasaBasica = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A41FETOTMntNetoIVATasaBasica", StringUtil.LTrim( StringUtil.Str( A41FETOTMntNetoIVATasaBasica, 18, 2)));
                }
-               n41FETOTMntNetoIVATasaBasica = (bool)(((A41FETOTMntNetoIVATasaBasica==0)) ? true : false) ;
+               n41FETOTMntNetoIVATasaBasica = (A41FETOTMntNetoIVATasaBasica==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntNetoIVAOtra_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntNetoIVAOtra_Internalname), ",", ".") >  999999999999999.99m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTMNTNETOIVAOTRA");
@@ -755,7 +755,7 @@ namespace GeneXus.Programs {
                   n42FETOTMntNetoIVAOtra = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A42FETOTMntNetoIVAOtra", StringUtil.LTrim( StringUtil.Str( A42FETOTMntNetoIVAOtra, 18, 2)));
                }
-               n42FETOTMntNetoIVAOtra = (bool)(((A42FETOTMntNetoIVAOtra==0)) ? true : false) ;
+               n42FETOTMntNetoIVAOtra = (A42FETOTMntNetoIVAOtra==0) ;
                // Rates accept 0 to 999.999 and are echoed as width 7 with 3 decimals, for example
                // "22.000".
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTIVATasaMin_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFETOTIVATasaMin_Internalname), ",", ".") > 999.999m ) )
@@ -775,7 +775,7 @@ namespace GeneXus.Programs {
                   n43FETOTIVATasaMin = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A43FETOTIVATasaMin", StringUtil.LTrim( StringUtil.Str( A43FETOTIVATasaMin, 7, 3)));
                }
-               n43FETOTIVATasaMin = (bool)(((A43FETOTIVATasaMin==0)) ? true : false) ;
+               n43FETOTIVATasaMin = (A43FETOTIVATasaMin==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTIVATasaBasica_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFETOTIVATasaBasica_Internalname), ",", ".") > 999.999m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTIVATASABASICA");
@@ -793,7 +793,7 @@ namespace GeneXus.Programs {
                   n44FETOTIVATasaBasica = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A44FETOTIVATasaBasica", StringUtil.LTrim( StringUtil.Str( A44FETOTIVATasaBasica, 7, 3)));
                }
-               n44FETOTIVATasaBasica = (bool)(((A44FETOTIVATasaBasica==0)) ? true : false) ;
+               n44FETOTIVATasaBasica = (A44FETOTIVATasaBasica==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntIVATasaMin_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntIVATasaMin_Internalname), ",", ".") >  999999999999999.99m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTMNTIVATASAMIN");
@@ -811,7 +811,7 @@ namespace GeneXus.Programs {
                   n45FETOTMntIVATasaMin = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A45FETOTMntIVATasaMin", StringUtil.LTrim( StringUtil.Str( A45FETOTMntIVATasaMin, 18, 2)));
                }
-               n45FETOTMntIVATasaMin = (bool)(((A45FETOTMntIVATasaMin==0)) ? true : false) ;
+               n45FETOTMntIVATasaMin = (A45FETOTMntIVATasaMin==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntIVATasaBasica_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntIVATasaBasica_Internalname), ",", ".") >  999999999999999.99m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTMNTIVATASABASICA");
@@ -829,7 +829,7 @@ namespace GeneXus.Programs {
                   n46FETOTMntIVATasaBasica = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A46FETOTMntIVATasaBasica", StringUtil.LTrim( StringUtil.Str( A46FETOTMntIVATasaBasica, 18, 2)));
                }
-               n46FETOTMntIVATasaBasica = (bool)(((A46FETOTMntIVATasaBasica==0)) ? true : false) ;
+               n46FETOTMntIVATasaBasica = (A46FETOTMntIVATasaBasica==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntIVAOtra_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntIVAOtra_Internalname), ",", ".") >  999999999999999.99m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTMNTIVAOTRA");
@@ -847,7 +847,7 @@ namespace GeneXus.Programs {
                   n47FETOTMntIVAOtra = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A47FETOTMntIVAOtra", StringUtil.LTrim( StringUtil.Str( A47FETOTMntIVAOtra, 18, 2)));
                }
-               n47FETOTMntIVAOtra = (bool)(((A47FETOTMntIVAOtra==0)) ? true : false) ;
+               n47FETOTMntIVAOtra = (A47FETOTMntIVAOtra==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntTotal_Internalname), ",", ".") <  Convert.ToDecimal ( 0) ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntTotal_Internalname), ",", ".") >  999999999999999.99m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTMNTTOTAL");
@@ -865,7 +865,7 @@ namespace GeneXus.Programs {
                   n48FETOTMntTotal = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A48FETOTMntTotal", StringUtil.LTrim( StringUtil.Str( A48FETOTMntTotal, 18, 2)));
                }
-               n48FETOTMntTotal = (bool)(((A48FETOTMntTotal==0)) ? true : false) ;
+               n48FETOTMntTotal = (A48FETOTMntTotal==0) ;
                // Unlike the other amounts, this one may be negative, down to -99999999999999.99.
                // The upper bound stays at 999999999999999.99.
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntTotRetenido_Internalname), ",", ".") <  -99999999999999.99m ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntTotRetenido_Internalname), ",", ".") >  999999999999999.99m ) )
@@ -885,7 +885,7 @@ namespace GeneXus.Programs {
                   n49FETOTMntTotRetenido = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A49FETOTMntTotRetenido", StringUtil.LTrim( StringUtil.Str( A49FETOTMntTotRetenido, 18, 2)));
                }
-               n49FETOTMntTotRetenido = (bool)(((A49FETOTMntTotRetenido==0)) ? true : false) ;
+               n49FETOTMntTotRetenido = (A49FETOTMntTotRetenido==0) ;
                // This amount is another one that may be negative, with the same asymmetric bounds.
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntTotCredFisc_Internalname), ",", ".") <  -99999999999999.99m ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntTotCredFisc_Internalname), ",", ".") >  999999999999999.99m ) )
                {
@@ -904,7 +904,7 @@ namespace GeneXus.Programs {
                   n433FETOTMntTotCredFisc = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A433FETOTMntTotCredFisc", StringUtil.LTrim( StringUtil.Str( A433FETOTMntTotCredFisc, 18, 2)));
                }
-               n433FETOTMntTotCredFisc = (bool)(((A433FETOTMntTotCredFisc==0)) ? true : false) ;
+               n433FETOTMntTotCredFisc = (A433FETOTMntTotCredFisc==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTCantLinDet_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFETOTCantLinDet_Internalname), ",", ".") > Convert.ToDecimal( 999 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FETOTCANTLINDET");
@@ -922,7 +922,7 @@ namespace GeneXus.Programs {
                   n50FETOTCantLinDet = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A50FETOTCantLinDet", StringUtil.LTrim( StringUtil.Str( (decimal)(A50FETOTCantLinDet), 3, 0)));
                }
-               n50FETOTCantLinDet = (bool)(((A50FETOTCantLinDet==0)) ? true : false) ;
+               n50FETOTCantLinDet = (A50FETOTCantLinDet==0) ;
                // This amount is another one that may be negative, with the same asymmetric bounds.
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMontoNF_Internalname), ",", ".") <  -99999999999999.99m ) || ( context.localUtil.CToN( cgiGet( edtFETOTMontoNF_Internalname), ",", ".") >  999999999999999.99m ) )
                {
@@ -941,7 +941,7 @@ namespace GeneXus.Programs {
                   n54FETOTMontoNF = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A54FETOTMontoNF", StringUtil.LTrim( StringUtil.Str( A54FETOTMontoNF, 18, 2)));
                }
-               n54FETOTMontoNF = (bool)(((A54FETOTMontoNF==0)) ? true : false) ;
+               n54FETOTMontoNF = (A54FETOTMontoNF==0) ;
                // This amount is another one that may be negative, with the same asymmetric bounds.
                if ( ( context.localUtil.CToN( cgiGet( edtFETOTMntPagar_Internalname), ",", ".") <  -99999999999999.99m ) || ( context.localUtil.CToN( cgiGet( edtFETOTMntPagar_Internalname), ",", ".") >  999999999999999.99m ) )
                {
@@ -960,7 +960,7 @@ namespace GeneXus.Programs {
                   n55FETOTMntPagar = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A55FETOTMntPagar", StringUtil.LTrim( StringUtil.Str( A55FETOTMntPagar, 18, 2)));
                }
-               n55FETOTMntPagar = (bool)(((A55FETOTMntPagar==0)) ? true : false) ;
+               n55FETOTMntPagar = (A55FETOTMntPagar==0) ;
                // The timestamp is validated as a date-time, not a date, and uses its own message.
                // An invalid value falls back to DateTime.MinValue like the dates do.
                if ( context.localUtil.VCDateTime( cgiGet( edtFECabTmstFirma_Internalname), 2, 0) == 0 )
@@ -982,7 +982,7 @@ namespace GeneXus.Programs {
                   n102FECabTmstFirma = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A102FECabTmstFirma", context.localUtil.TToC( A102FECabTmstFirma, 8, 5, 0, 3, "/", ":", " "));
                }
-               n102FECabTmstFirma = (bool)(((A102FECabTmstFirma==DateTime.MinValue)) ? true : false) ;
+               n102FECabTmstFirma = (A102FECabTmstFirma==DateTime.MinValue) ;
                cmbFECabEstadoFactura.Name = cmbFECabEstadoFactura_Internalname ;
                cmbFECabEstadoFactura.CurrentValue = cgiGet( cmbFECabEstadoFactura_Internalname);
                // This combo holds a string code rather than a number. An empty selection is stored
@@ -990,7 +990,7 @@ namespace GeneXus.Programs {
                A103FECabEstadoFactura = cgiGet( cmbFECabEstadoFactura_Internalname);
                n103FECabEstadoFactura = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A103FECabEstadoFactura", A103FECabEstadoFactura);
-               n103FECabEstadoFactura = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A103FECabEstadoFactura), "")==0)) ? true : false) ;
+               n103FECabEstadoFactura = (StringUtil.StrCmp(StringUtil.RTrim( A103FECabEstadoFactura), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECabAptaResumen_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECabAptaResumen_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECABAPTARESUMEN");
@@ -1008,7 +1008,7 @@ namespace GeneXus.Programs {
                   n224FECabAptaResumen = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A224FECabAptaResumen", StringUtil.Str( (decimal)(A224FECabAptaResumen), 1, 0));
                }
-               n224FECabAptaResumen = (bool)(((A224FECabAptaResumen==0)) ? true : false) ;
+               n224FECabAptaResumen = (A224FECabAptaResumen==0) ;
                if ( context.localUtil.VCDate( cgiGet( edtFECabFechaResumen_Internalname), 2) == 0 )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha para Resúmen (Fecha Firma)"}), 1, "FECABFECHARESUMEN");
@@ -1026,7 +1026,7 @@ namespace GeneXus.Programs {
                   n104FECabFechaResumen = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A104FECabFechaResumen", context.localUtil.Format(A104FECabFechaResumen, "99/99/99"));
                }
-               n104FECabFechaResumen = (bool)(((A104FECabFechaResumen==DateTime.MinValue)) ? true : false) ;
+               n104FECabFechaResumen = (A104FECabFechaResumen==DateTime.MinValue) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECabSuperaTope_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECabSuperaTope_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECABSUPERATOPE");
@@ -1044,7 +1044,7 @@ namespace GeneXus.Programs {
                   n225FECabSuperaTope = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A225FECabSuperaTope", StringUtil.Str( (decimal)(A225FECabSuperaTope), 1, 0));
                }
-               n225FECabSuperaTope = (bool)(((A225FECabSuperaTope==0)) ? true : false) ;
+               n225FECabSuperaTope = (A225FECabSuperaTope==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECAENA_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECAENA_Internalname), ",", ".") > Convert.ToDecimal( 99999999999L ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECAENA");
@@ -1062,7 +1062,7 @@ namespace GeneXus.Programs {
                   n107FECAENA = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A107FECAENA", StringUtil.LTrim( StringUtil.Str( (decimal)(A107FECAENA), 11, 0)));
                }
-               n107FECAENA = (bool)(((A107FECAENA==0)) ? true : false) ;
+               n107FECAENA = (A107FECAENA==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECAEDnro_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECAEDnro_Internalname), ",", ".") > Convert.ToDecimal( 9999999 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECAEDNRO");
@@ -1080,7 +1080,7 @@ namespace GeneXus.Programs {
                   n105FECAEDnro = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A105FECAEDnro", StringUtil.LTrim( StringUtil.Str( (decimal)(A105FECAEDnro), 7, 0)));
                }
-               n105FECAEDnro = (bool)(((A105FECAEDnro==0)) ? true : false) ;
+               n105FECAEDnro = (A105FECAEDnro==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECAEHnro_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECAEHnro_Internalname), ",", ".") > Convert.ToDecimal( 9999999 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECAEHNRO");
@@ -1098,7 +1098,7 @@ namespace GeneXus.Programs {
                   n106FECAEHnro = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A106FECAEHnro", StringUtil.LTrim( StringUtil.Str( (decimal)(A106FECAEHnro), 7, 0)));
                }
-               n106FECAEHnro = (bool)(((A106FECAEHnro==0)) ? true : false) ;
+               n106FECAEHnro = (A106FECAEHnro==0) ;
                if ( context.localUtil.VCDate( cgiGet( edtFECAEFA_Internalname), 2) == 0 )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"FECAEFA"}), 1, "FECAEFA");
@@ -1116,7 +1116,7 @@ namespace GeneXus.Programs {
                   n108FECAEFA = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A108FECAEFA", context.localUtil.Format(A108FECAEFA, "99/99/99"));
                }
-               n108FECAEFA = (bool)(((A108FECAEFA==DateTime.MinValue)) ? true : false) ;
+               n108FECAEFA = (A108FECAEFA==DateTime.MinValue) ;
                if ( context.localUtil.VCDate( cgiGet( edtFECAEFVD_Internalname), 2) == 0 )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"G-4 Fecha vencimiento "}), 1, "FECAEFVD");
@@ -1134,7 +1134,7 @@ namespace GeneXus.Programs {
                   n109FECAEFVD = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A109FECAEFVD", context.localUtil.Format(A109FECAEFVD, "99/99/99"));
                }
-               n109FECAEFVD = (bool)(((A109FECAEFVD==DateTime.MinValue)) ? true : false) ;
+               n109FECAEFVD = (A109FECAEFVD==DateTime.MinValue) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECAEEspecial_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECAEEspecial_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECAEESPECIAL");
@@ -1152,7 +1152,7 @@ namespace GeneXus.Programs {
                   n527FECAEEspecial = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A527FECAEEspecial", StringUtil.Str( (decimal)(A527FECAEEspecial), 1, 0));
                }
-               n527FECAEEspecial = (bool)(((A527FECAEEspecial==0)) ? true : false) ;
+               n527FECAEEspecial = (A527FECAEEspecial==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECAECausalCAEEsp_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECAECausalCAEEsp_Internalname), ",", ".") > Convert.ToDecimal( 999 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECAECAUSALCAEESP");
@@ -1170,7 +1170,7 @@ namespace GeneXus.Programs {
                   n528FECAECausalCAEEsp = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A528FECAECausalCAEEsp", StringUtil.LTrim( StringUtil.Str( (decimal)(A528FECAECausalCAEEsp), 3, 0)));
                }
-               n528FECAECausalCAEEsp = (bool)(((A528FECAECausalCAEEsp==0)) ? true : false) ;
+               n528FECAECausalCAEEsp = (A528FECAECausalCAEEsp==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECFRucEmisor_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECFRucEmisor_Internalname), ",", ".") > Convert.ToDecimal( 999999999999L ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECFRUCEMISOR");
@@ -1188,7 +1188,7 @@ namespace GeneXus.Programs {
                   n403FECFRucEmisor = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A403FECFRucEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A403FECFRucEmisor), 12, 0)));
                }
-               n403FECFRucEmisor = (bool)(((A403FECFRucEmisor==0)) ? true : false) ;
+               n403FECFRucEmisor = (A403FECFRucEmisor==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECFTipoDocMdte_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECFTipoDocMdte_Internalname), ",", ".") > Convert.ToDecimal( 99 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECFTIPODOCMDTE");
@@ -1206,31 +1206,31 @@ namespace GeneXus.Programs {
                   n404FECFTipoDocMdte = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A404FECFTipoDocMdte", StringUtil.LTrim( StringUtil.Str( (decimal)(A404FECFTipoDocMdte), 2, 0)));
                }
-               n404FECFTipoDocMdte = (bool)(((A404FECFTipoDocMdte==0)) ? true : false) ;
+               n404FECFTipoDocMdte = (A404FECFTipoDocMdte==0) ;
                A405FECFPais = cgiGet( edtFECFPais_Internalname);
                n405FECFPais = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A405FECFPais", A405FECFPais);
-               n405FECFPais = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A405FECFPais), "")==0)) ? true : false) ;
+               n405FECFPais = (StringUtil.StrCmp(StringUtil.RTrim( A405FECFPais), "")==0) ;
                A406FECFDocMdte = cgiGet( edtFECFDocMdte_Internalname);
                n406FECFDocMdte = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A406FECFDocMdte", A406FECFDocMdte);
-               n406FECFDocMdte = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A406FECFDocMdte), "")==0)) ? true : false) ;
+               n406FECFDocMdte = (StringUtil.StrCmp(StringUtil.RTrim( A406FECFDocMdte), "")==0) ;
                A407FECFNombreMdte = cgiGet( edtFECFNombreMdte_Internalname);
                n407FECFNombreMdte = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A407FECFNombreMdte", A407FECFNombreMdte);
-               n407FECFNombreMdte = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A407FECFNombreMdte), "")==0)) ? true : false) ;
+               n407FECFNombreMdte = (StringUtil.StrCmp(StringUtil.RTrim( A407FECFNombreMdte), "")==0) ;
                A154FEError = cgiGet( edtFEError_Internalname);
                n154FEError = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A154FEError", A154FEError);
-               n154FEError = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A154FEError), "")==0)) ? true : false) ;
+               n154FEError = (StringUtil.StrCmp(StringUtil.RTrim( A154FEError), "")==0) ;
                A156FEXMLFirmadoSinSobre = cgiGet( edtFEXMLFirmadoSinSobre_Internalname);
                n156FEXMLFirmadoSinSobre = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A156FEXMLFirmadoSinSobre", A156FEXMLFirmadoSinSobre);
-               n156FEXMLFirmadoSinSobre = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A156FEXMLFirmadoSinSobre), "")==0)) ? true : false) ;
+               n156FEXMLFirmadoSinSobre = (StringUtil.StrCmp(StringUtil.RTrim( A156FEXMLFirmadoSinSobre), "")==0) ;
                A209FEXMLFirmadoSinSobreAdenda = cgiGet( edtFEXMLFirmadoSinSobreAdenda_Internalname);
                n209FEXMLFirmadoSinSobreAdenda = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A209FEXMLFirmadoSinSobreAdenda", A209FEXMLFirmadoSinSobreAdenda);
-               n209FEXMLFirmadoSinSobreAdenda = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A209FEXMLFirmadoSinSobreAdenda), "")==0)) ? true : false) ;
+               n209FEXMLFirmadoSinSobreAdenda = (StringUtil.StrCmp(StringUtil.RTrim( A209FEXMLFirmadoSinSobreAdenda), "")==0) ;
                // Identifiers like this one allow 10 digits and are stored in a long.
                if ( ( context.localUtil.CToN( cgiGet( edtSobreId_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtSobreId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L ) ) )
                {
@@ -1249,7 +1249,7 @@ namespace GeneXus.Programs {
                   n157SobreId = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A157SobreId", StringUtil.LTrim( StringUtil.Str( (decimal)(A157SobreId), 10, 0)));
                }
-               n157SobreId = (bool)(((A157SobreId==0)) ? true : false) ;
+               n157SobreId = (A157SobreId==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFENroOrdId_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFENroOrdId_Internalname), ",", ".") > Convert.ToDecimal( 9999 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FENROORDID");
@@ -1267,7 +1267,7 @@ namespace GeneXus.Programs {
                   n340FENroOrdId = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A340FENroOrdId", StringUtil.LTrim( StringUtil.Str( (decimal)(A340FENroOrdId), 4, 0)));
                }
-               n340FENroOrdId = (bool)(((A340FENroOrdId==0)) ? true : false) ;
+               n340FENroOrdId = (A340FENroOrdId==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtSobreEEId_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtSobreEEId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "SOBREEEID");
@@ -1285,7 +1285,7 @@ namespace GeneXus.Programs {
                   n236SobreEEId = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A236SobreEEId", StringUtil.LTrim( StringUtil.Str( (decimal)(A236SobreEEId), 10, 0)));
                }
-               n236SobreEEId = (bool)(((A236SobreEEId==0)) ? true : false) ;
+               n236SobreEEId = (A236SobreEEId==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFENroOrdIdEE_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFENroOrdIdEE_Internalname), ",", ".") > Convert.ToDecimal( 9999 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FENROORDIDEE");
@@ -1303,29 +1303,29 @@ namespace GeneXus.Programs {
                   n341FENroOrdIdEE = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A341FENroOrdIdEE", StringUtil.LTrim( StringUtil.Str( (decimal)(A341FENroOrdIdEE), 4, 0)));
                }
-               n341FENroOrdIdEE = (bool)(((A341FENroOrdIdEE==0)) ? true : false) ;
+               n341FENroOrdIdEE = (A341FENroOrdIdEE==0) ;
                A179FEAdenda = cgiGet( edtFEAdenda_Internalname);
                n179FEAdenda = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A179FEAdenda", A179FEAdenda);
-               n179FEAdenda = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A179FEAdenda), "")==0)) ? true : false) ;
+               n179FEAdenda = (StringUtil.StrCmp(StringUtil.RTrim( A179FEAdenda), "")==0) ;
                A180FECorreoReceptor = cgiGet( edtFECorreoReceptor_Internalname);
                n180FECorreoReceptor = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A180FECorreoReceptor", A180FECorreoReceptor);
-               n180FECorreoReceptor = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A180FECorreoReceptor), "")==0)) ? true : false) ;
+               n180FECorreoReceptor = (StringUtil.StrCmp(StringUtil.RTrim( A180FECorreoReceptor), "")==0) ;
                A231FEHash = cgiGet( edtFEHash_Internalname);
                n231FEHash = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A231FEHash", A231FEHash);
-               n231FEHash = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A231FEHash), "")==0)) ? true : false) ;
+               n231FEHash = (StringUtil.StrCmp(StringUtil.RTrim( A231FEHash), "")==0) ;
                A259FEQRLink = cgiGet( edtFEQRLink_Internalname);
                n259FEQRLink = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A259FEQRLink", A259FEQRLink);
-               n259FEQRLink = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A259FEQRLink), "")==0)) ? true : false) ;
+               n259FEQRLink = (StringUtil.StrCmp(StringUtil.RTrim( A259FEQRLink), "")==0) ;
                cmbFEEstadoEntreEmpresas.Name = cmbFEEstadoEntreEmpresas_Internalname ;
                cmbFEEstadoEntreEmpresas.CurrentValue = cgiGet( cmbFEEstadoEntreEmpresas_Internalname);
                A232FEEstadoEntreEmpresas = cgiGet( cmbFEEstadoEntreEmpresas_Internalname);
                n232FEEstadoEntreEmpresas = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A232FEEstadoEntreEmpresas", A232FEEstadoEntreEmpresas);
-               n232FEEstadoEntreEmpresas = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A232FEEstadoEntreEmpresas), "")==0)) ? true : false) ;
+               n232FEEstadoEntreEmpresas = (StringUtil.StrCmp(StringUtil.RTrim( A232FEEstadoEntreEmpresas), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEFacturaEsExterna_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEFacturaEsExterna_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEFACTURAESEXTERNA");
@@ -1343,25 +1343,25 @@ namespace GeneXus.Programs {
                   n310FEFacturaEsExterna = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A310FEFacturaEsExterna", StringUtil.Str( (decimal)(A310FEFacturaEsExterna), 1, 0));
                }
-               n310FEFacturaEsExterna = (bool)(((A310FEFacturaEsExterna==0)) ? true : false) ;
+               n310FEFacturaEsExterna = (A310FEFacturaEsExterna==0) ;
                A314FEQRImage = cgiGet( edtFEQRImage_Internalname);
                n314FEQRImage = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A314FEQRImage", A314FEQRImage);
-               n314FEQRImage = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A314FEQRImage), "")==0)) ? true : false) ;
+               n314FEQRImage = (StringUtil.StrCmp(StringUtil.RTrim( A314FEQRImage), "")==0) ;
                A420FEPDF = cgiGet( edtFEPDF_Internalname);
                n420FEPDF = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A420FEPDF", A420FEPDF);
-               n420FEPDF = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A420FEPDF), "")==0)) ? true : false) ;
+               n420FEPDF = (StringUtil.StrCmp(StringUtil.RTrim( A420FEPDF), "")==0) ;
                A426FECorreoReceptorPDF = cgiGet( edtFECorreoReceptorPDF_Internalname);
                n426FECorreoReceptorPDF = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A426FECorreoReceptorPDF", A426FECorreoReceptorPDF);
-               n426FECorreoReceptorPDF = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A426FECorreoReceptorPDF), "")==0)) ? true : false) ;
+               n426FECorreoReceptorPDF = (StringUtil.StrCmp(StringUtil.RTrim( A426FECorreoReceptorPDF), "")==0) ;
                // Checkboxes are read as booleans. An unchecked box (false) is stored as null, so
                // false and null cannot be told apart once stored.
                A427FECorreoReceptorPDFEnviado = StringUtil.StrToBool( cgiGet( chkFECorreoReceptorPDFEnviado_Internalname));
                n427FECorreoReceptorPDFEnviado = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A427FECorreoReceptorPDFEnviado", StringUtil.BoolToStr( A427FECorreoReceptorPDFEnviado));
-               n427FECorreoReceptorPDFEnviado = (bool)(((A427FECorreoReceptorPDFEnviado==false)) ? true : false) ;
+               n427FECorreoReceptorPDFEnviado = (A427FECorreoReceptorPDFEnviado==false) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECorreoReceptorMailMensajeID_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECorreoReceptorMailMensajeID_Internalname), ",", ".") > Convert.ToDecimal( 999999999999L ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECORREORECEPTORMAILMENSAJEID");
@@ -1379,11 +1379,11 @@ namespace GeneXus.Programs {
                   n428FECorreoReceptorMailMensajeID = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A428FECorreoReceptorMailMensajeID", StringUtil.LTrim( StringUtil.Str( (decimal)(A428FECorreoReceptorMailMensajeID), 12, 0)));
                }
-               n428FECorreoReceptorMailMensajeID = (bool)(((A428FECorreoReceptorMailMensajeID==0)) ? true : false) ;
+               n428FECorreoReceptorMailMensajeID = (A428FECorreoReceptorMailMensajeID==0) ;
                A321FEFacturaIdUnico = cgiGet( edtFEFacturaIdUnico_Internalname);
                n321FEFacturaIdUnico = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A321FEFacturaIdUnico", A321FEFacturaIdUnico);
-               n321FEFacturaIdUnico = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A321FEFacturaIdUnico), "")==0)) ? true : false) ;
+               n321FEFacturaIdUnico = (StringUtil.StrCmp(StringUtil.RTrim( A321FEFacturaIdUnico), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEFacturaSincronizada_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEFacturaSincronizada_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEFACTURASINCRONIZADA");
@@ -1401,7 +1401,7 @@ namespace GeneXus.Programs {
                   n324FEFacturaSincronizada = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A324FEFacturaSincronizada", StringUtil.Str( (decimal)(A324FEFacturaSincronizada), 1, 0));
                }
-               n324FEFacturaSincronizada = (bool)(((A324FEFacturaSincronizada==0)) ? true : false) ;
+               n324FEFacturaSincronizada = (A324FEFacturaSincronizada==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEFacturaSincornizadaInstalaci_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEFacturaSincornizadaInstalaci_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEFACTURASINCORNIZADAINSTALACI");
@@ -1419,23 +1419,23 @@ namespace GeneXus.Programs {
                   n493FEFacturaSincornizadaInstalaci = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A493FEFacturaSincornizadaInstalaci", StringUtil.Str( (decimal)(A493FEFacturaSincornizadaInstalaci), 1, 0));
                }
-               n493FEFacturaSincornizadaInstalaci = (bool)(((A493FEFacturaSincornizadaInstalaci==0)) ? true : false) ;
+               n493FEFacturaSincornizadaInstalaci = (A493FEFacturaSincornizadaInstalaci==0) ;
                A344FEFinInterfase = cgiGet( edtFEFinInterfase_Internalname);
                n344FEFinInterfase = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A344FEFinInterfase", A344FEFinInterfase);
-               n344FEFinInterfase = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A344FEFinInterfase), "")==0)) ? true : false) ;
+               n344FEFinInterfase = (StringUtil.StrCmp(StringUtil.RTrim( A344FEFinInterfase), "")==0) ;
                A378FEIDUnico = cgiGet( edtFEIDUnico_Internalname);
                n378FEIDUnico = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A378FEIDUnico", A378FEIDUnico);
-               n378FEIDUnico = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A378FEIDUnico), "")==0)) ? true : false) ;
+               n378FEIDUnico = (StringUtil.StrCmp(StringUtil.RTrim( A378FEIDUnico), "")==0) ;
                A384FERespuestaConfirmada = StringUtil.StrToBool( cgiGet( chkFERespuestaConfirmada_Internalname));
                n384FERespuestaConfirmada = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A384FERespuestaConfirmada", StringUtil.BoolToStr( A384FERespuestaConfirmada));
-               n384FERespuestaConfirmada = (bool)(((A384FERespuestaConfirmada==false)) ? true : false) ;
+               n384FERespuestaConfirmada = (A384FERespuestaConfirmada==false) ;
                A494FECompSolucionado = StringUtil.StrToBool( cgiGet( chkFECompSolucionado_Internalname));
                n494FECompSolucionado = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A494FECompSolucionado", StringUtil.BoolToStr( A494FECompSolucionado));
-               n494FECompSolucionado = (bool)(((A494FECompSolucionado==false)) ? true : false) ;
+               n494FECompSolucionado = (A494FECompSolucionado==false) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDocOriginalTipoCFE_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDocOriginalTipoCFE_Internalname), ",", ".") > Convert.ToDecimal( 999 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCORIGINALTIPOCFE");
@@ -1453,11 +1453,11 @@ namespace GeneXus.Programs {
                   n495FEIDDocOriginalTipoCFE = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A495FEIDDocOriginalTipoCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A495FEIDDocOriginalTipoCFE), 3, 0)));
                }
-               n495FEIDDocOriginalTipoCFE = (bool)(((A495FEIDDocOriginalTipoCFE==0)) ? true : false) ;
+               n495FEIDDocOriginalTipoCFE = (A495FEIDDocOriginalTipoCFE==0) ;
                A496FEIDDocOriginalSerie = cgiGet( edtFEIDDocOriginalSerie_Internalname);
                n496FEIDDocOriginalSerie = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A496FEIDDocOriginalSerie", A496FEIDDocOriginalSerie);
-               n496FEIDDocOriginalSerie = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A496FEIDDocOriginalSerie), "")==0)) ? true : false) ;
+               n496FEIDDocOriginalSerie = (StringUtil.StrCmp(StringUtil.RTrim( A496FEIDDocOriginalSerie), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEIDDocOriginalNro_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEIDDocOriginalNro_Internalname), ",", ".") > Convert.ToDecimal( 99 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEIDDOCORIGINALNRO");
@@ -1475,7 +1475,7 @@ namespace GeneXus.Programs {
                   n497FEIDDocOriginalNro = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A497FEIDDocOriginalNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A497FEIDDocOriginalNro), 2, 0)));
                }
-               n497FEIDDocOriginalNro = (bool)(((A497FEIDDocOriginalNro==0)) ? true : false) ;
+               n497FEIDDocOriginalNro = (A497FEIDDocOriginalNro==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECARUCEmisor_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECARUCEmisor_Internalname), ",", ".") > Convert.ToDecimal( 999999999999L ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECARUCEMISOR");
@@ -1493,7 +1493,7 @@ namespace GeneXus.Programs {
                   n500FECARUCEmisor = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A500FECARUCEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A500FECARUCEmisor), 12, 0)));
                }
-               n500FECARUCEmisor = (bool)(((A500FECARUCEmisor==0)) ? true : false) ;
+               n500FECARUCEmisor = (A500FECARUCEmisor==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECATipoDocMdte_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECATipoDocMdte_Internalname), ",", ".") > Convert.ToDecimal( 99 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECATIPODOCMDTE");
@@ -1511,19 +1511,19 @@ namespace GeneXus.Programs {
                   n501FECATipoDocMdte = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A501FECATipoDocMdte", StringUtil.LTrim( StringUtil.Str( (decimal)(A501FECATipoDocMdte), 2, 0)));
                }
-               n501FECATipoDocMdte = (bool)(((A501FECATipoDocMdte==0)) ? true : false) ;
+               n501FECATipoDocMdte = (A501FECATipoDocMdte==0) ;
                A502FECAPais = cgiGet( edtFECAPais_Internalname);
                n502FECAPais = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A502FECAPais", A502FECAPais);
-               n502FECAPais = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A502FECAPais), "")==0)) ? true : false) ;
+               n502FECAPais = (StringUtil.StrCmp(StringUtil.RTrim( A502FECAPais), "")==0) ;
                A503FECADocMdte = cgiGet( edtFECADocMdte_Internalname);
                n503FECADocMdte = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A503FECADocMdte", A503FECADocMdte);
-               n503FECADocMdte = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A503FECADocMdte), "")==0)) ? true : false) ;
+               n503FECADocMdte = (StringUtil.StrCmp(StringUtil.RTrim( A503FECADocMdte), "")==0) ;
                A504FECANombreMdte = cgiGet( edtFECANombreMdte_Internalname);
                n504FECANombreMdte = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A504FECANombreMdte", A504FECANombreMdte);
-               n504FECANombreMdte = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A504FECANombreMdte), "")==0)) ? true : false) ;
+               n504FECANombreMdte = (StringUtil.StrCmp(StringUtil.RTrim( A504FECANombreMdte), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFECAEncriptada_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFECAEncriptada_Internalname), ",", ".") > Convert.ToDecimal( 9 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FECAENCRIPTADA");
@@ -1541,23 +1541,23 @@ namespace GeneXus.Programs {
                   n505FECAEncriptada = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A505FECAEncriptada", StringUtil.Str( (decimal)(A505FECAEncriptada), 1, 0));
                }
-               n505FECAEncriptada = (bool)(((A505FECAEncriptada==0)) ? true : false) ;
+               n505FECAEncriptada = (A505FECAEncriptada==0) ;
                A512FECertificadoThumbPrint = cgiGet( edtFECertificadoThumbPrint_Internalname);
                n512FECertificadoThumbPrint = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A512FECertificadoThumbPrint", A512FECertificadoThumbPrint);
-               n512FECertificadoThumbPrint = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A512FECertificadoThumbPrint), "")==0)) ? true : false) ;
+               n512FECertificadoThumbPrint = (StringUtil.StrCmp(StringUtil.RTrim( A512FECertificadoThumbPrint), "")==0) ;
                A513FEFacturaEnUso = StringUtil.StrToBool( cgiGet( chkFEFacturaEnUso_Internalname));
                n513FEFacturaEnUso = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A513FEFacturaEnUso", StringUtil.BoolToStr( A513FEFacturaEnUso));
-               n513FEFacturaEnUso = (bool)(((A513FEFacturaEnUso==false)) ? true : false) ;
+               n513FEFacturaEnUso = (A513FEFacturaEnUso==false) ;
                A542FEFacturaEstacionTrabajo = cgiGet( edtFEFacturaEstacionTrabajo_Internalname);
                n542FEFacturaEstacionTrabajo = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A542FEFacturaEstacionTrabajo", A542FEFacturaEstacionTrabajo);
-               n542FEFacturaEstacionTrabajo = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A542FEFacturaEstacionTrabajo), "")==0)) ? true : false) ;
+               n542FEFacturaEstacionTrabajo = (StringUtil.StrCmp(StringUtil.RTrim( A542FEFacturaEstacionTrabajo), "")==0) ;
                A543FEFacturaUsuarioGenera = cgiGet( edtFEFacturaUsuarioGenera_Internalname);
                n543FEFacturaUsuarioGenera = false ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A543FEFacturaUsuarioGenera", A543FEFacturaUsuarioGenera);
-               n543FEFacturaUsuarioGenera = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A543FEFacturaUsuarioGenera), "")==0)) ? true : false) ;
+               n543FEFacturaUsuarioGenera = (StringUtil.StrCmp(StringUtil.RTrim( A543FEFacturaUsuarioGenera), "")==0) ;
                if ( ( context.localUtil.CToN( cgiGet( edtFEREPTpoCambio_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtFEREPTpoCambio_Internalname), ",", ".") > 9999.999m ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FEREPTPOCAMBIO");
@@ -1575,7 +1575,7 @@ namespace GeneXus.Programs {
                   n613FEREPTpoCambio = false ;
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A613FEREPTpoCambio", StringUtil.LTrim( StringUtil.Str( A613FEREPTpoCambio, 8, 3)));
                }
-               n613FEREPTpoCambio = (bool)(((A613FEREPTpoCambio==0)) ? true : false) ;
+               n613FEREPTpoCambio = (A613FEREPTpoCambio==0) ;
                /* Read saved values. */
                Z1EmpresaId = (long)(context.localUtil.CToN( cgiGet( "Z1EmpresaId"), ",", "."));
                Z2FEFechaAlta = context.localUtil.CToD( cgiGet( "Z2FEFechaAlta"), 0);
@@ -1584,249 +1584,249 @@ namespace GeneXus.Programs {
                // The null flags are recomputed from the A (current) values, not from the Z values
                // just read. Each recompute repeats the rule already applied above, so the flags
                // come out the same.
-               n4FEIDDocTipoCFE = (bool)(((A4FEIDDocTipoCFE==0) ? true : false)) ;
+               n4FEIDDocTipoCFE = (A4FEIDDocTipoCFE==0) ;
                Z5FEIDDocSerie = cgiGet( "Z5FEIDDocSerie");
-               n5FEIDDocSerie = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A5FEIDDocSerie), "")==0) ? true : false)) ;
+               n5FEIDDocSerie = (StringUtil.StrCmp(StringUtil.RTrim( A5FEIDDocSerie), "")==0) ;
                Z6FEIDDocNro = (int)(context.localUtil.CToN( cgiGet( "Z6FEIDDocNro"), ",", "."));
-               n6FEIDDocNro = (bool)(((A6FEIDDocNro==0) ? true : false)) ;
+               n6FEIDDocNro = (A6FEIDDocNro==0) ;
                Z571FEIDDocNroInterno = cgiGet( "Z571FEIDDocNroInterno");
-               n571FEIDDocNroInterno = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A571FEIDDocNroInterno), "")==0) ? true : false)) ;
+               n571FEIDDocNroInterno = (StringUtil.StrCmp(StringUtil.RTrim( A571FEIDDocNroInterno), "")==0) ;
                Z7FEIDDocFchEmis = context.localUtil.CToD( cgiGet( "Z7FEIDDocFchEmis"), 0);
-               n7FEIDDocFchEmis = (bool)(((A7FEIDDocFchEmis==DateTime.MinValue)) ? true : false) ;
+               n7FEIDDocFchEmis = (A7FEIDDocFchEmis==DateTime.MinValue) ;
                Z572FEIDDocFchValor = context.localUtil.CToD( cgiGet( "Z572FEIDDocFchValor"), 0);
-               n572FEIDDocFchValor = (bool)(((A572FEIDDocFchValor==DateTime.MinValue)) ? true : false) ;
+               n572FEIDDocFchValor = (A572FEIDDocFchValor==DateTime.MinValue) ;
                Z8FEIDDocTipoTraslado = (short)(context.localUtil.CToN( cgiGet( "Z8FEIDDocTipoTraslado"), ",", "."));
-               n8FEIDDocTipoTraslado = (bool)(((A8FEIDDocTipoTraslado==0) ? true : false)) ;
+               n8FEIDDocTipoTraslado = (A8FEIDDocTipoTraslado==0) ;
                Z520FEIDDOCIndPropiedadType = (short)(context.localUtil.CToN( cgiGet( "Z520FEIDDOCIndPropiedadType"), ",", "."));
-               n520FEIDDOCIndPropiedadType = (bool)(((A520FEIDDOCIndPropiedadType==0) ? true : false)) ;
+               n520FEIDDOCIndPropiedadType = (A520FEIDDOCIndPropiedadType==0) ;
                Z521FEIDDOCTipoDocProp = (short)(context.localUtil.CToN( cgiGet( "Z521FEIDDOCTipoDocProp"), ",", "."));
-               n521FEIDDOCTipoDocProp = (bool)(((A521FEIDDOCTipoDocProp==0) ? true : false)) ;
+               n521FEIDDOCTipoDocProp = (A521FEIDDOCTipoDocProp==0) ;
                Z522FEIDDOCCodPaisProp = cgiGet( "Z522FEIDDOCCodPaisProp");
-               n522FEIDDOCCodPaisProp = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A522FEIDDOCCodPaisProp), "")==0) ? true : false)) ;
+               n522FEIDDOCCodPaisProp = (StringUtil.StrCmp(StringUtil.RTrim( A522FEIDDOCCodPaisProp), "")==0) ;
                Z523FEIDDOCDocProp = cgiGet( "Z523FEIDDOCDocProp");
-               n523FEIDDOCDocProp = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A523FEIDDOCDocProp), "")==0) ? true : false)) ;
+               n523FEIDDOCDocProp = (StringUtil.StrCmp(StringUtil.RTrim( A523FEIDDOCDocProp), "")==0) ;
                Z524FEIDDOCDocPropExt = cgiGet( "Z524FEIDDOCDocPropExt");
-               n524FEIDDOCDocPropExt = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A524FEIDDOCDocPropExt), "")==0) ? true : false)) ;
+               n524FEIDDOCDocPropExt = (StringUtil.StrCmp(StringUtil.RTrim( A524FEIDDOCDocPropExt), "")==0) ;
                Z525FEIDDOCRznSocType = cgiGet( "Z525FEIDDOCRznSocType");
-               n525FEIDDOCRznSocType = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A525FEIDDOCRznSocType), "")==0)) ? true : false) ;
+               n525FEIDDOCRznSocType = (StringUtil.StrCmp(StringUtil.RTrim( A525FEIDDOCRznSocType), "")==0) ;
                Z9FEIDDocPeriodoDesde = context.localUtil.CToD( cgiGet( "Z9FEIDDocPeriodoDesde"), 0);
-               n9FEIDDocPeriodoDesde = (bool)(((A9FEIDDocPeriodoDesde==DateTime.MinValue)) ? true : false) ;
+               n9FEIDDocPeriodoDesde = (A9FEIDDocPeriodoDesde==DateTime.MinValue) ;
                Z10FEIDDocPeriodoHasta = context.localUtil.CToD( cgiGet( "Z10FEIDDocPeriodoHasta"), 0);
-               n10FEIDDocPeriodoHasta = (bool)(((A10FEIDDocPeriodoHasta==DateTime.MinValue)) ? true : false) ;
+               n10FEIDDocPeriodoHasta = (A10FEIDDocPeriodoHasta==DateTime.MinValue) ;
                Z11FEIDDocMntBruto = (short)(context.localUtil.CToN( cgiGet( "Z11FEIDDocMntBruto"), ",", "."));
-               n11FEIDDocMntBruto = (bool)(((A11FEIDDocMntBruto==0) ? true : false)) ;
+               n11FEIDDocMntBruto = (A11FEIDDocMntBruto==0) ;
                Z12FEIDDocFmaPago = (short)(context.localUtil.CToN( cgiGet( "Z12FEIDDocFmaPago"), ",", "."));
-               n12FEIDDocFmaPago = (bool)(((A12FEIDDocFmaPago==0) ? true : false)) ;
+               n12FEIDDocFmaPago = (A12FEIDDocFmaPago==0) ;
                Z13FEIDDocFchVenc = context.localUtil.CToD( cgiGet( "Z13FEIDDocFchVenc"), 0);
-               n13FEIDDocFchVenc = (bool)(((A13FEIDDocFchVenc==DateTime.MinValue)) ? true : false) ;
+               n13FEIDDocFchVenc = (A13FEIDDocFchVenc==DateTime.MinValue) ;
                Z311FEIDDocClauVenta = cgiGet( "Z311FEIDDocClauVenta");
-               n311FEIDDocClauVenta = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A311FEIDDocClauVenta), "")==0)) ? true : false) ;
+               n311FEIDDocClauVenta = (StringUtil.StrCmp(StringUtil.RTrim( A311FEIDDocClauVenta), "")==0) ;
                Z312FEIDDocModVenta = (short)(context.localUtil.CToN( cgiGet( "Z312FEIDDocModVenta"), ",", "."));
-               n312FEIDDocModVenta = (bool)(((A312FEIDDocModVenta==0)) ? true : false) ;
+               n312FEIDDocModVenta = (A312FEIDDocModVenta==0) ;
                Z313FEIDDocViaTransp = (short)(context.localUtil.CToN( cgiGet( "Z313FEIDDocViaTransp"), ",", "."));
-               n313FEIDDocViaTransp = (bool)(((A313FEIDDocViaTransp==0)) ? true : false) ;
+               n313FEIDDocViaTransp = (A313FEIDDocViaTransp==0) ;
                Z435FEIDDocInfoAdicionalDoc = cgiGet( "Z435FEIDDocInfoAdicionalDoc");
-               n435FEIDDocInfoAdicionalDoc = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A435FEIDDocInfoAdicionalDoc), "")==0)) ? true : false) ;
+               n435FEIDDocInfoAdicionalDoc = (StringUtil.StrCmp(StringUtil.RTrim( A435FEIDDocInfoAdicionalDoc), "")==0) ;
                Z516FEIDDOCIndIVAalDiaType = (short)(context.localUtil.CToN( cgiGet( "Z516FEIDDOCIndIVAalDiaType"), ",", "."));
-               n516FEIDDOCIndIVAalDiaType = (bool)(((A516FEIDDOCIndIVAalDiaType==0)) ? true : false) ;
+               n516FEIDDOCIndIVAalDiaType = (A516FEIDDOCIndIVAalDiaType==0) ;
                Z517FEIDDOCSecProf = (short)(context.localUtil.CToN( cgiGet( "Z517FEIDDOCSecProf"), ",", "."));
-               n517FEIDDOCSecProf = (bool)(((A517FEIDDOCSecProf==0)) ? true : false) ;
+               n517FEIDDOCSecProf = (A517FEIDDOCSecProf==0) ;
                Z518FEIDDOCIndPagCta3ros = (short)(context.localUtil.CToN( cgiGet( "Z518FEIDDOCIndPagCta3ros"), ",", "."));
-               n518FEIDDOCIndPagCta3ros = (bool)(((A518FEIDDOCIndPagCta3ros==0)) ? true : false) ;
+               n518FEIDDOCIndPagCta3ros = (A518FEIDDOCIndPagCta3ros==0) ;
                Z519FEIDDOCIndCobPropia = (short)(context.localUtil.CToN( cgiGet( "Z519FEIDDOCIndCobPropia"), ",", "."));
-               n519FEIDDOCIndCobPropia = (bool)(((A519FEIDDOCIndCobPropia==0)) ? true : false) ;
+               n519FEIDDOCIndCobPropia = (A519FEIDDOCIndCobPropia==0) ;
                Z587FEIDDOCIndCompraMEReventa = (short)(context.localUtil.CToN( cgiGet( "Z587FEIDDOCIndCompraMEReventa"), ",", "."));
-               n587FEIDDOCIndCompraMEReventa = (bool)(((A587FEIDDOCIndCompraMEReventa==0)) ? true : false) ;
+               n587FEIDDOCIndCompraMEReventa = (A587FEIDDOCIndCompraMEReventa==0) ;
                Z14FEEMIRUCEmisor = (long)(context.localUtil.CToN( cgiGet( "Z14FEEMIRUCEmisor"), ",", "."));
-               n14FEEMIRUCEmisor = (bool)(((A14FEEMIRUCEmisor==0)) ? true : false) ;
+               n14FEEMIRUCEmisor = (A14FEEMIRUCEmisor==0) ;
                Z15FEEMIRznSoc = cgiGet( "Z15FEEMIRznSoc");
-               n15FEEMIRznSoc = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A15FEEMIRznSoc), "")==0)) ? true : false) ;
+               n15FEEMIRznSoc = (StringUtil.StrCmp(StringUtil.RTrim( A15FEEMIRznSoc), "")==0) ;
                Z16FEEMINomComercial = cgiGet( "Z16FEEMINomComercial");
-               n16FEEMINomComercial = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A16FEEMINomComercial), "")==0)) ? true : false) ;
+               n16FEEMINomComercial = (StringUtil.StrCmp(StringUtil.RTrim( A16FEEMINomComercial), "")==0) ;
                Z17FEEMIGiroEmis = cgiGet( "Z17FEEMIGiroEmis");
-               n17FEEMIGiroEmis = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A17FEEMIGiroEmis), "")==0)) ? true : false) ;
+               n17FEEMIGiroEmis = (StringUtil.StrCmp(StringUtil.RTrim( A17FEEMIGiroEmis), "")==0) ;
                Z19FEEMICorreoEmisor = cgiGet( "Z19FEEMICorreoEmisor");
-               n19FEEMICorreoEmisor = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A19FEEMICorreoEmisor), "")==0)) ? true : false) ;
+               n19FEEMICorreoEmisor = (StringUtil.StrCmp(StringUtil.RTrim( A19FEEMICorreoEmisor), "")==0) ;
                Z20FEEMIEmiSucursal = cgiGet( "Z20FEEMIEmiSucursal");
-               n20FEEMIEmiSucursal = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A20FEEMIEmiSucursal), "")==0)) ? true : false) ;
+               n20FEEMIEmiSucursal = (StringUtil.StrCmp(StringUtil.RTrim( A20FEEMIEmiSucursal), "")==0) ;
                Z21FEEMICdgDGISucur = (short)(context.localUtil.CToN( cgiGet( "Z21FEEMICdgDGISucur"), ",", "."));
-               n21FEEMICdgDGISucur = (bool)(((A21FEEMICdgDGISucur==0)) ? true : false) ;
+               n21FEEMICdgDGISucur = (A21FEEMICdgDGISucur==0) ;
                Z22FEEMIDomFiscal = cgiGet( "Z22FEEMIDomFiscal");
-               n22FEEMIDomFiscal = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A22FEEMIDomFiscal), "")==0)) ? true : false) ;
+               n22FEEMIDomFiscal = (StringUtil.StrCmp(StringUtil.RTrim( A22FEEMIDomFiscal), "")==0) ;
                Z23FEEMICiudad = cgiGet( "Z23FEEMICiudad");
-               n23FEEMICiudad = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A23FEEMICiudad), "")==0)) ? true : false) ;
+               n23FEEMICiudad = (StringUtil.StrCmp(StringUtil.RTrim( A23FEEMICiudad), "")==0) ;
                Z24FEEMIDepartamento = cgiGet( "Z24FEEMIDepartamento");
-               n24FEEMIDepartamento = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A24FEEMIDepartamento), "")==0)) ? true : false) ;
+               n24FEEMIDepartamento = (StringUtil.StrCmp(StringUtil.RTrim( A24FEEMIDepartamento), "")==0) ;
                Z436FEEMIInfoAdicionalEmisor = cgiGet( "Z436FEEMIInfoAdicionalEmisor");
-               n436FEEMIInfoAdicionalEmisor = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A436FEEMIInfoAdicionalEmisor), "")==0)) ? true : false) ;
+               n436FEEMIInfoAdicionalEmisor = (StringUtil.StrCmp(StringUtil.RTrim( A436FEEMIInfoAdicionalEmisor), "")==0) ;
                Z25FERECTipoDocRecep = (short)(context.localUtil.CToN( cgiGet( "Z25FERECTipoDocRecep"), ",", "."));
-               n25FERECTipoDocRecep = (bool)(((A25FERECTipoDocRecep==0)) ? true : false) ;
+               n25FERECTipoDocRecep = (A25FERECTipoDocRecep==0) ;
                Z26FERECCodPaisRecep = cgiGet( "Z26FERECCodPaisRecep");
-               n26FERECCodPaisRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A26FERECCodPaisRecep), "")==0)) ? true : false) ;
+               n26FERECCodPaisRecep = (StringUtil.StrCmp(StringUtil.RTrim( A26FERECCodPaisRecep), "")==0) ;
                Z27FERECDocRecep = cgiGet( "Z27FERECDocRecep");
-               n27FERECDocRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A27FERECDocRecep), "")==0)) ? true : false) ;
+               n27FERECDocRecep = (StringUtil.StrCmp(StringUtil.RTrim( A27FERECDocRecep), "")==0) ;
                Z28FERECRznSocRecep = cgiGet( "Z28FERECRznSocRecep");
-               n28FERECRznSocRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A28FERECRznSocRecep), "")==0)) ? true : false) ;
+               n28FERECRznSocRecep = (StringUtil.StrCmp(StringUtil.RTrim( A28FERECRznSocRecep), "")==0) ;
                Z29FERECDirRecep = cgiGet( "Z29FERECDirRecep");
-               n29FERECDirRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A29FERECDirRecep), "")==0)) ? true : false) ;
+               n29FERECDirRecep = (StringUtil.StrCmp(StringUtil.RTrim( A29FERECDirRecep), "")==0) ;
                Z30FERECCiudadRecep = cgiGet( "Z30FERECCiudadRecep");
-               n30FERECCiudadRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A30FERECCiudadRecep), "")==0)) ? true : false) ;
+               n30FERECCiudadRecep = (StringUtil.StrCmp(StringUtil.RTrim( A30FERECCiudadRecep), "")==0) ;
                Z31FERECDeptoRecep = cgiGet( "Z31FERECDeptoRecep");
-               n31FERECDeptoRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A31FERECDeptoRecep), "")==0)) ? true : false) ;
+               n31FERECDeptoRecep = (StringUtil.StrCmp(StringUtil.RTrim( A31FERECDeptoRecep), "")==0) ;
                Z296FERECPaisRecep = cgiGet( "Z296FERECPaisRecep");
-               n296FERECPaisRecep = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A296FERECPaisRecep), "")==0)) ? true : false) ;
+               n296FERECPaisRecep = (StringUtil.StrCmp(StringUtil.RTrim( A296FERECPaisRecep), "")==0) ;
                Z32FERECCP = (int)(context.localUtil.CToN( cgiGet( "Z32FERECCP"), ",", "."));
-               n32FERECCP = (bool)(((A32FERECCP==0)) ? true : false) ;
+               n32FERECCP = (A32FERECCP==0) ;
                Z33FERECInfoAdicional = cgiGet( "Z33FERECInfoAdicional");
-               n33FERECInfoAdicional = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A33FERECInfoAdicional), "")==0)) ? true : false) ;
+               n33FERECInfoAdicional = (StringUtil.StrCmp(StringUtil.RTrim( A33FERECInfoAdicional), "")==0) ;
                Z297FERECLugarDestEnt = cgiGet( "Z297FERECLugarDestEnt");
-               n297FERECLugarDestEnt = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A297FERECLugarDestEnt), "")==0)) ? true : false) ;
+               n297FERECLugarDestEnt = (StringUtil.StrCmp(StringUtil.RTrim( A297FERECLugarDestEnt), "")==0) ;
                Z298FERECCompraId = cgiGet( "Z298FERECCompraId");
-               n298FERECCompraId = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A298FERECCompraId), "")==0)) ? true : false) ;
+               n298FERECCompraId = (StringUtil.StrCmp(StringUtil.RTrim( A298FERECCompraId), "")==0) ;
                Z34FETOTTpoMoneda = cgiGet( "Z34FETOTTpoMoneda");
-               n34FETOTTpoMoneda = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A34FETOTTpoMoneda), "")==0)) ? true : false) ;
+               n34FETOTTpoMoneda = (StringUtil.StrCmp(StringUtil.RTrim( A34FETOTTpoMoneda), "")==0) ;
                Z35FETOTTpoCambio = context.localUtil.CToN( cgiGet( "Z35FETOTTpoCambio"), ",", ".");
-               n35FETOTTpoCambio = (bool)(((A35FETOTTpoCambio==0)) ? true : false) ;
+               n35FETOTTpoCambio = (A35FETOTTpoCambio==0) ;
                Z36FETOTMntNoGrv = context.localUtil.CToN( cgiGet( "Z36FETOTMntNoGrv"), ",", ".");
-               n36FETOTMntNoGrv = (bool)(((A36FETOTMntNoGrv==0)) ? true : false) ;
+               n36FETOTMntNoGrv = (A36FETOTMntNoGrv==0) ;
                Z37FETOTMntExpoyAsim = context.localUtil.CToN( cgiGet( "Z37FETOTMntExpoyAsim"), ",", ".");
-               n37FETOTMntExpoyAsim = (bool)(((A37FETOTMntExpoyAsim==0)) ? true : false) ;
+               n37FETOTMntExpoyAsim = (A37FETOTMntExpoyAsim==0) ;
                Z38FETOTMntImpuestoPerc = context.localUtil.CToN( cgiGet( "Z38FETOTMntImpuestoPerc"), ",", ".");
-               n38FETOTMntImpuestoPerc = (bool)(((A38FETOTMntImpuestoPerc==0)) ? true : false) ;
+               n38FETOTMntImpuestoPerc = (A38FETOTMntImpuestoPerc==0) ;
                Z39FETOTMntIVaenSusp = context.localUtil.CToN( cgiGet( "Z39FETOTMntIVaenSusp"), ",", ".");
-               n39FETOTMntIVaenSusp = (bool)(((A39FETOTMntIVaenSusp==0)) ? true : false) ;
+               n39FETOTMntIVaenSusp = (A39FETOTMntIVaenSusp==0) ;
                Z40FETOTMntNetoIvaTasaMin = context.localUtil.CToN( cgiGet( "Z40FETOTMntNetoIvaTasaMin"), ",", ".");
-               n40FETOTMntNetoIvaTasaMin = (bool)(((A40FETOTMntNetoIvaTasaMin==0)) ? true : false) ;
+               n40FETOTMntNetoIvaTasaMin = (A40FETOTMntNetoIvaTasaMin==0) ;
                Z41FETOTMntNetoIVATasaBasica = context.localUtil.CToN( cgiGet( "Z41FETOTMntNetoIVATasaBasica"), ",", ".");
-               n41FETOTMntNetoIVATasaBasica = (bool)(((A41FETOTMntNetoIVATasaBasica==0)) ? true : false) ;
+               n41FETOTMntNetoIVATasaBasica = (A41FETOTMntNetoIVATasaBasica==0) ;
                Z42FETOTMntNetoIVAOtra = context.localUtil.CToN( cgiGet( "Z42FETOTMntNetoIVAOtra"), ",", ".");
-               n42FETOTMntNetoIVAOtra = (bool)(((A42FETOTMntNetoIVAOtra==0)) ? true : false) ;
+               n42FETOTMntNetoIVAOtra = (A42FETOTMntNetoIVAOtra==0) ;
                Z43FETOTIVATasaMin = context.localUtil.CToN( cgiGet( "Z43FETOTIVATasaMin"), ",", ".");
-               n43FETOTIVATasaMin = (bool)(((A43FETOTIVATasaMin==0)) ? true : false) ;
+               n43FETOTIVATasaMin = (A43FETOTIVATasaMin==0) ;
                Z44FETOTIVATasaBasica = context.localUtil.CToN( cgiGet( "Z44FETOTIVATasaBasica"), ",", ".");
-               n44FETOTIVATasaBasica = (bool)(((A44FETOTIVATasaBasica==0)) ? true : false) ;
+               n44FETOTIVATasaBasica = (A44FETOTIVATasaBasica==0) ;
                Z45FETOTMntIVATasaMin = context.localUtil.CToN( cgiGet( "Z45FETOTMntIVATasaMin"), ",", ".");
-               n45FETOTMntIVATasaMin = (bool)(((A45FETOTMntIVATasaMin==0)) ? true : false) ;
+               n45FETOTMntIVATasaMin = (A45FETOTMntIVATasaMin==0) ;
                Z46FETOTMntIVATasaBasica = context.localUtil.CToN( cgiGet( "Z46FETOTMntIVATasaBasica"), ",", ".");
-               n46FETOTMntIVATasaBasica = (bool)(((A46FETOTMntIVATasaBasica==0)) ? true : false) ;
+               n46FETOTMntIVATasaBasica = (A46FETOTMntIVATasaBasica==0) ;
                Z47FETOTMntIVAOtra = context.localUtil.CToN( cgiGet( "Z47FETOTMntIVAOtra"), ",", ".");
-               n47FETOTMntIVAOtra = (bool)(((A47FETOTMntIVAOtra==0)) ? true : false) ;
+               n47FETOTMntIVAOtra = (A47FETOTMntIVAOtra==0) ;
                Z48FETOTMntTotal = context.localUtil.CToN( cgiGet( "Z48FETOTMntTotal"), ",", ".");
-               n48FETOTMntTotal = (bool)(((A48FETOTMntTotal==0)) ? true : false) ;
+               n48FETOTMntTotal = (A48FETOTMntTotal==0) ;
                Z49FETOTMntTotRetenido = context.localUtil.CToN( cgiGet( "Z49FETOTMntTotRetenido"), ",", ".");
-               n49FETOTMntTotRetenido = (bool)(((A49FETOTMntTotRetenido==0)) ? true : false) ;
+               n49FETOTMntTotRetenido = (A49FETOTMntTotRetenido==0) ;
                Z433FETOTMntTotCredFisc = context.localUtil.CToN( cgiGet( "Z433FETOTMntTotCredFisc"), ",", ".");
-               n433FETOTMntTotCredFisc = (bool)(((A433FETOTMntTotCredFisc==0)) ? true : false) ;
+               n433FETOTMntTotCredFisc = (A433FETOTMntTotCredFisc==0) ;
                Z50FETOTCantLinDet = (short)(context.localUtil.CToN( cgiGet( "Z50FETOTCantLinDet"), ",", "."));
-               n50FETOTCantLinDet = (bool)(((A50FETOTCantLinDet==0)) ? true : false) ;
+               n50FETOTCantLinDet = (A50FETOTCantLinDet==0) ;
                Z54FETOTMontoNF = context.localUtil.CToN( cgiGet( "Z54FETOTMontoNF"), ",", ".");
-               n54FETOTMontoNF = (bool)(((A54FETOTMontoNF==0)) ? true : false) ;
+               n54FETOTMontoNF = (A54FETOTMontoNF==0) ;
                Z55FETOTMntPagar = context.localUtil.CToN( cgiGet( "Z55FETOTMntPagar"), ",", ".");
-               n55FETOTMntPagar = (bool)(((A55FETOTMntPagar==0)) ? true : false) ;
+               n55FETOTMntPagar = (A55FETOTMntPagar==0) ;
                Z102FECabTmstFirma = context.localUtil.CToT( cgiGet( "Z102FECabTmstFirma"), 0);
-               n102FECabTmstFirma = (bool)(((A102FECabTmstFirma==DateTime.MinValue)) ? true : false) ;
+               n102FECabTmstFirma = (A102FECabTmstFirma==DateTime.MinValue) ;
                Z103FECabEstadoFactura = cgiGet( "Z103FECabEstadoFactura");
-               n103FECabEstadoFactura = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A103FECabEstadoFactura), "")==0)) ? true : false) ;
+               n103FECabEstadoFactura = (StringUtil.StrCmp(StringUtil.RTrim( A103FECabEstadoFactura), "")==0) ;
                Z224FECabAptaResumen = (short)(context.localUtil.CToN( cgiGet( "Z224FECabAptaResumen"), ",", "."));
-               n224FECabAptaResumen = (bool)(((A224FECabAptaResumen==0)) ? true : false) ;
+               n224FECabAptaResumen = (A224FECabAptaResumen==0) ;
                Z104FECabFechaResumen = context.localUtil.CToD( cgiGet( "Z104FECabFechaResumen"), 0);
-               n104FECabFechaResumen = (bool)(((A104FECabFechaResumen==DateTime.MinValue)) ? true : false) ;
+               n104FECabFechaResumen = (A104FECabFechaResumen==DateTime.MinValue) ;
                Z225FECabSuperaTope = (short)(context.localUtil.CToN( cgiGet( "Z225FECabSuperaTope"), ",", "."));
-               n225FECabSuperaTope = (bool)(((A225FECabSuperaTope==0)) ? true : false) ;
+               n225FECabSuperaTope = (A225FECabSuperaTope==0) ;
                Z107FECAENA = (long)(context.localUtil.CToN( cgiGet( "Z107FECAENA"), ",", "."));
-               n107FECAENA = (bool)(((A107FECAENA==0)) ? true : false) ;
+               n107FECAENA = (A107FECAENA==0) ;
                Z105FECAEDnro = (int)(context.localUtil.CToN( cgiGet( "Z105FECAEDnro"), ",", "."));
-               n105FECAEDnro = (bool)(((A105FECAEDnro==0)) ? true : false) ;
+               n105FECAEDnro = (A105FECAEDnro==0) ;
                Z106FECAEHnro = (int)(context.localUtil.CToN( cgiGet( "Z106FECAEHnro"), ",", "."));
-               n106FECAEHnro = (bool)(((A106FECAEHnro==0)) ? true : false) ;
+               n106FECAEHnro = (A106FECAEHnro==0) ;
                Z108FECAEFA = context.localUtil.CToD( cgiGet( "Z108FECAEFA"), 0);
-               n108FECAEFA = (bool)(((A108FECAEFA==DateTime.MinValue)) ? true : false) ;
+               n108FECAEFA = (A108FECAEFA==DateTime.MinValue) ;
                Z109FECAEFVD = context.localUtil.CToD( cgiGet( "Z109FECAEFVD"), 0);
-               n109FECAEFVD = (bool)(((A109FECAEFVD==DateTime.MinValue)) ? true : false) ;
+               n109FECAEFVD = (A109FECAEFVD==DateTime.MinValue) ;
                Z527FECAEEspecial = (short)(context.localUtil.CToN( cgiGet( "Z527FECAEEspecial"), ",", "."));
-               n527FECAEEspecial = (bool)(((A527FECAEEspecial==0)) ? true : false) ;
+               n527FECAEEspecial = (A527FECAEEspecial==0) ;
                Z528FECAECausalCAEEsp = (short)(context.localUtil.CToN( cgiGet( "Z528FECAECausalCAEEsp"), ",", "."));
-               n528FECAECausalCAEEsp = (bool)(((A528FECAECausalCAEEsp==0)) ? true : false) ;
+               n528FECAECausalCAEEsp = (A528FECAECausalCAEEsp==0) ;
                Z403FECFRucEmisor = (long)(context.localUtil.CToN( cgiGet( "Z403FECFRucEmisor"), ",", "."));
-               n403FECFRucEmisor = (bool)(((A403FECFRucEmisor==0)) ? true : false) ;
+               n403FECFRucEmisor = (A403FECFRucEmisor==0) ;
                Z404FECFTipoDocMdte = (short)(context.localUtil.CToN( cgiGet( "Z404FECFTipoDocMdte"), ",", "."));
-               n404FECFTipoDocMdte = (bool)(((A404FECFTipoDocMdte==0)) ? true : false) ;
+               n404FECFTipoDocMdte = (A404FECFTipoDocMdte==0) ;
                Z405FECFPais = cgiGet( "Z405FECFPais");
-               n405FECFPais = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A405FECFPais), "")==0)) ? true : false) ;
+               n405FECFPais = (StringUtil.StrCmp(StringUtil.RTrim( A405FECFPais), "")==0) ;
                Z406FECFDocMdte = cgiGet( "Z406FECFDocMdte");
-               n406FECFDocMdte = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A406FECFDocMdte), "")==0)) ? true : false) ;
+               n406FECFDocMdte = (StringUtil.StrCmp(StringUtil.RTrim( A406FECFDocMdte), "")==0) ;
                Z407FECFNombreMdte = cgiGet( "Z407FECFNombreMdte");
-               n407FECFNombreMdte = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A407FECFNombreMdte), "")==0)) ? true : false) ;
+               n407FECFNombreMdte = (StringUtil.StrCmp(StringUtil.RTrim( A407FECFNombreMdte), "")==0) ;
                Z154FEError = cgiGet( "Z154FEError");
-               n154FEError = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A154FEError), "")==0)) ? true : false) ;
+               n154FEError = (StringUtil.StrCmp(StringUtil.RTrim( A154FEError), "")==0) ;
                Z340FENroOrdId = (short)(context.localUtil.CToN( cgiGet( "Z340FENroOrdId"), ",", "."));
-               n340FENroOrdId = (bool)(((A340FENroOrdId==0)) ? true : false) ;
+               n340FENroOrdId = (A340FENroOrdId==0) ;
                Z341FENroOrdIdEE = (short)(context.localUtil.CToN( cgiGet( "Z341FENroOrdIdEE"), ",", "."));
-               n341FENroOrdIdEE = (bool)(((A341FENroOrdIdEE==0)) ? true : false) ;
+               n341FENroOrdIdEE = (A341FENroOrdIdEE==0) ;
                Z179FEAdenda = cgiGet( "Z179FEAdenda");
-               n179FEAdenda = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A179FEAdenda), "")==0)) ? true : false) ;
+               n179FEAdenda = (StringUtil.StrCmp(StringUtil.RTrim( A179FEAdenda), "")==0) ;
                Z180FECorreoReceptor = cgiGet( "Z180FECorreoReceptor");
-               n180FECorreoReceptor = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A180FECorreoReceptor), "")==0)) ? true : false) ;
+               n180FECorreoReceptor = (StringUtil.StrCmp(StringUtil.RTrim( A180FECorreoReceptor), "")==0) ;
                Z231FEHash = cgiGet( "Z231FEHash");
-               n231FEHash = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A231FEHash), "")==0)) ? true : false) ;
+               n231FEHash = (StringUtil.StrCmp(StringUtil.RTrim( A231FEHash), "")==0) ;
                Z259FEQRLink = cgiGet( "Z259FEQRLink");
-               n259FEQRLink = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A259FEQRLink), "")==0)) ? true : false) ;
+               n259FEQRLink = (StringUtil.StrCmp(StringUtil.RTrim( A259FEQRLink), "")==0) ;
                Z232FEEstadoEntreEmpresas = cgiGet( "Z232FEEstadoEntreEmpresas");
-               n232FEEstadoEntreEmpresas = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A232FEEstadoEntreEmpresas), "")==0)) ? true : false) ;
+               n232FEEstadoEntreEmpresas = (StringUtil.StrCmp(StringUtil.RTrim( A232FEEstadoEntreEmpresas), "")==0) ;
                Z310FEFacturaEsExterna = (short)(context.localUtil.CToN( cgiGet( "Z310FEFacturaEsExterna"), ",", "."));
-               n310FEFacturaEsExterna = (bool)(((A310FEFacturaEsExterna==0)) ? true : false) ;
+               n310FEFacturaEsExterna = (A310FEFacturaEsExterna==0) ;
                Z426FECorreoReceptorPDF = cgiGet( "Z426FECorreoReceptorPDF");
-               n426FECorreoReceptorPDF = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A426FECorreoReceptorPDF), "")==0)) ? true : false) ;
+               n426FECorreoReceptorPDF = (StringUtil.StrCmp(StringUtil.RTrim( A426FECorreoReceptorPDF), "")==0) ;
                Z427FECorreoReceptorPDFEnviado = StringUtil.StrToBool( cgiGet( "Z427FECorreoReceptorPDFEnviado"));
-               n427FECorreoReceptorPDFEnviado = (bool)(((A427FECorreoReceptorPDFEnviado==false)) ? true : false) ;
+               n427FECorreoReceptorPDFEnviado = (A427FECorreoReceptorPDFEnviado==false) ;
                Z428FECorreoReceptorMailMensajeID = (long)(context.localUtil.CToN( cgiGet( "Z428FECorreoReceptorMailMensajeID"), ",", "."));
-               n428FECorreoReceptorMailMensajeID = (bool)(((A428FECorreoReceptorMailMensajeID==0)) ? true : false) ;
+               n428FECorreoReceptorMailMensajeID = (A428FECorreoReceptorMailMensajeID==0) ;
                Z321FEFacturaIdUnico = cgiGet( "Z321FEFacturaIdUnico");
-               n321FEFacturaIdUnico = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A321FEFacturaIdUnico), "")==0)) ? true : false) ;
+               n321FEFacturaIdUnico = (StringUtil.StrCmp(StringUtil.RTrim( A321FEFacturaIdUnico), "")==0) ;
                Z324FEFacturaSincronizada = (short)(context.localUtil.CToN( cgiGet( "Z324FEFacturaSincronizada"), ",", "."));
-               n324FEFacturaSincronizada = (bool)(((A324FEFacturaSincronizada==0)) ? true : false) ;
+               n324FEFacturaSincronizada = (A324FEFacturaSincronizada==0) ;
                Z493FEFacturaSincornizadaInstalaci = (short)(context.localUtil.CToN( cgiGet( "Z493FEFacturaSincornizadaInstalaci"), ",", "."));
-               n493FEFacturaSincornizadaInstalaci = (bool)(((A493FEFacturaSincornizadaInstalaci==0)) ? true : false) ;
+               n493FEFacturaSincornizadaInstalaci = (A493FEFacturaSincornizadaInstalaci==0) ;
                Z344FEFinInterfase = cgiGet( "Z344FEFinInterfase");
-               n344FEFinInterfase = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A344FEFinInterfase), "")==0)) ? true : false) ;
+               n344FEFinInterfase = (StringUtil.StrCmp(StringUtil.RTrim( A344FEFinInterfase), "")==0) ;
                Z378FEIDUnico = cgiGet( "Z378FEIDUnico");
-               n378FEIDUnico = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A378FEIDUnico), "")==0)) ? true : false) ;
+               n378FEIDUnico = (StringUtil.StrCmp(StringUtil.RTrim( A378FEIDUnico), "")==0) ;
                Z384FERespuestaConfirmada = StringUtil.StrToBool( cgiGet( "Z384FERespuestaConfirmada"));
-               n384FERespuestaConfirmada = (bool)(((A384FERespuestaConfirmada==false)) ? true : false) ;
+               n384FERespuestaConfirmada = (A384FERespuestaConfirmada==false) ;
                Z494FECompSolucionado = StringUtil.StrToBool( cgiGet( "Z494FECompSolucionado"));
-               n494FECompSolucionado = (bool)(((A494FECompSolucionado==false)) ? true : false) ;
+               n494FECompSolucionado = (A494FECompSolucionado==false) ;
                Z495FEIDDocOriginalTipoCFE = (short)(context.localUtil.CToN( cgiGet( "Z495FEIDDocOriginalTipoCFE"), ",", "."));
-               n495FEIDDocOriginalTipoCFE = (bool)(((A495FEIDDocOriginalTipoCFE==0)) ? true : false) ;
+               n495FEIDDocOriginalTipoCFE = (A495FEIDDocOriginalTipoCFE==0) ;
                Z496FEIDDocOriginalSerie = cgiGet( "Z496FEIDDocOriginalSerie");
-               n496FEIDDocOriginalSerie = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A496FEIDDocOriginalSerie), "")==0)) ? true : false) ;
+               n496FEIDDocOriginalSerie = (StringUtil.StrCmp(StringUtil.RTrim( A496FEIDDocOriginalSerie), "")==0) ;
                Z497FEIDDocOriginalNro = (short)(context.localUtil.CToN( cgiGet( "Z497FEIDDocOriginalNro"), ",", "."));
-               n497FEIDDocOriginalNro = (bool)(((A497FEIDDocOriginalNro==0)) ? true : false) ;
+               n497FEIDDocOriginalNro = (A497FEIDDocOriginalNro==0) ;
                Z500FECARUCEmisor = (long)(context.localUtil.CToN( cgiGet( "Z500FECARUCEmisor"), ",", "."));
-               n500FECARUCEmisor = (bool)(((A500FECARUCEmisor==0)) ? true : false) ;
+               n500FECARUCEmisor = (A500FECARUCEmisor==0) ;
                Z501FECATipoDocMdte = (short)(context.localUtil.CToN( cgiGet( "Z501FECATipoDocMdte"), ",", "."));
-               n501FECATipoDocMdte = (bool)(((A501FECATipoDocMdte==0)) ? true : false) ;
+               n501FECATipoDocMdte = (A501FECATipoDocMdte==0) ;
                Z502FECAPais = cgiGet( "Z502FECAPais");
-               n502FECAPais = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A502FECAPais), "")==0)) ? true : false) ;
+               n502FECAPais = (StringUtil.StrCmp(StringUtil.RTrim( A502FECAPais), "")==0) ;
                Z503FECADocMdte = cgiGet( "Z503FECADocMdte");
-               n503FECADocMdte = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A503FECADocMdte), "")==0)) ? true : false) ;
+               n503FECADocMdte = (StringUtil.StrCmp(StringUtil.RTrim( A503FECADocMdte), "")==0) ;
                Z504FECANombreMdte = cgiGet( "Z504FECANombreMdte");
-               n504FECANombreMdte = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A504FECANombreMdte), "")==0)) ? true : false) ;
+               n504FECANombreMdte = (StringUtil.StrCmp(StringUtil.RTrim( A504FECANombreMdte), "")==0) ;
                Z505FECAEncriptada = (short)(context.localUtil.CToN( cgiGet( "Z505FECAEncriptada"), ",", "."));
-               n505FECAEncriptada = (bool)(((A505FECAEncriptada==0)) ? true : false) ;
+               n505FECAEncriptada = (A505FECAEncriptada==0) ;
                Z512FECertificadoThumbPrint = cgiGet( "Z512FECertificadoThumbPrint");
-               n512FECertificadoThumbPrint = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A512FECertificadoThumbPrint), "")==0)) ? true : false) ;
+               n512FECertificadoThumbPrint = (StringUtil.StrCmp(StringUtil.RTrim( A512FECertificadoThumbPrint), "")==0) ;
                Z513FEFacturaEnUso = StringUtil.StrToBool( cgiGet( "Z513FEFacturaEnUso"));
-               n513FEFacturaEnUso = (bool)(((A513FEFacturaEnUso==false)) ? true : false) ;
+               n513FEFacturaEnUso = (A513FEFacturaEnUso==false) ;
                Z542FEFacturaEstacionTrabajo = cgiGet( "Z542FEFacturaEstacionTrabajo");
-               n542FEFacturaEstacionTrabajo = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A542FEFacturaEstacionTrabajo), "")==0)) ? true : false) ;
+               n542FEFacturaEstacionTrabajo = (StringUtil.StrCmp(StringUtil.RTrim( A542FEFacturaEstacionTrabajo), "")==0) ;
                Z543FEFacturaUsuarioGenera = cgiGet( "Z543FEFacturaUsuarioGenera");
-               n543FEFacturaUsuarioGenera = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A543FEFacturaUsuarioGenera), "")==0)) ? true : false) ;
+               n543FEFacturaUsuarioGenera = (StringUtil.StrCmp(StringUtil.RTrim( A543FEFacturaUsuarioGenera), "")==0) ;
                Z613FEREPTpoCambio = context.localUtil.CToN( cgiGet( "Z613FEREPTpoCambio"), ",", ".");
-               n613FEREPTpoCambio = (bool)(((A613FEREPTpoCambio==0)) ? true : false) ;
+               n613FEREPTpoCambio = (A613FEREPTpoCambio==0) ;
                Z157SobreId = (long)(context.localUtil.CToN( cgiGet( "Z157SobreId"), ",", "."));
-               n157SobreId = (bool)(((A157SobreId==0)) ? true : false) ;
+               n157SobreId = (A157SobreId==0) ;
                Z236SobreEEId = (long)(context.localUtil.CToN( cgiGet( "Z236SobreEEId"), ",", "."));
-               n236SobreEEId = (bool)(((A236SobreEEId==0)) ? true : false) ;
+               n236SobreEEId = (A236SobreEEId==0) ;
                // IsConfirmed and IsModified are read as numbers from hidden fields and steer the
                // confirmation and save steps that follow.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
@@ -1848,9 +1848,9 @@ namespace GeneXus.Programs {
                // The N values carry the foreign keys as they were before editing, next to the
                // current A values. The null flags are recomputed after each one.
                N157SobreId = (long)(context.localUtil.CToN( cgiGet( "N157SobreId"), ",", "."));
-               n157SobreId = (bool)(((A157SobreId==0)) ? true : false) ;
+               n157SobreId = (A157SobreId==0) ;
                N236SobreEEId = (long)(context.localUtil.CToN( cgiGet( "N236SobreEEId"), ",", "."));
-               n236SobreEEId = (bool)(((A236SobreEEId==0)) ? true : false) ;
+               n236SobreEEId = (A236SobreEEId==0) ;
                /* Read variables values. */
                AV7EmpresaId = (long)(context.localUtil.CToN( cgiGet( "vEMPRESAID"), ",", "."));
                AV8FEFechaAlta = context.localUtil.CToD( cgiGet( "vFEFECHAALTA"), 0);
@@ -1858,13 +1858,13 @@ namespace GeneXus.Programs {
                AV14Insert_SobreId = (long)(context.localUtil.CToN( cgiGet( "vINSERT_SOBREID"), ",", "."));
                AV16Insert_SobreEEId = (long)(context.localUtil.CToN( cgiGet( "vINSERT_SOBREEEID"), ",", "."));
                A315FEQRImageName = cgiGet( "FEQRIMAGENAME");
-               n315FEQRImageName = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A315FEQRImageName), "")==0)) ? true : false) ;
+               n315FEQRImageName = (StringUtil.StrCmp(StringUtil.RTrim( A315FEQRImageName), "")==0) ;
                A422FEPDFType = cgiGet( "FEPDFTYPE");
-               n422FEPDFType = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A422FEPDFType), "")==0)) ? true : false) ;
+               n422FEPDFType = (StringUtil.StrCmp(StringUtil.RTrim( A422FEPDFType), "")==0) ;
                A316FEQRImageType = cgiGet( "FEQRIMAGETYPE");
-               n316FEQRImageType = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A316FEQRImageType), "")==0)) ? true : false) ;
+               n316FEQRImageType = (StringUtil.StrCmp(StringUtil.RTrim( A316FEQRImageType), "")==0) ;
                A421FEPDFName = cgiGet( "FEPDFNAME");
-               n421FEPDFName = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A421FEPDFName), "")==0)) ? true : false) ;
+               n421FEPDFName = (StringUtil.StrCmp(StringUtil.RTrim( A421FEPDFName), "")==0) ;
                AV17Pgmname = cgiGet( "vPGMNAME");
                Gx_mode = cgiGet( "vMODE");
                edtFEQRImage_Filetype = cgiGet( "FEQRIMAGE_Filetype");
@@ -1895,7 +1895,7 @@ namespace GeneXus.Programs {
                {
                   A314FEQRImage = cgiGet( "gxBlobFEQRIMAGE") ;
                   n314FEQRImage = false ;
-                  n314FEQRImage = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A314FEQRImage), "")==0)) ? true : false) ;
+                  n314FEQRImage = (StringUtil.StrCmp(StringUtil.RTrim( A314FEQRImage), "")==0) ;
                }
                // The PDF attachment follows the same pattern as the image: file name and type come
                // from the request when the field has a value.
@@ -1916,7 +1916,7 @@ namespace GeneXus.Programs {
                {
                   A420FEPDF = cgiGet( "gxBlobFEPDF") ;
                   n420FEPDF = false ;
-                  n420FEPDF = (bool)(((StringUtil.StrCmp(StringUtil.RTrim( A420FEPDF), "")==0)) ? true : false) ;
+                  n420FEPDF = (StringUtil.StrCmp(StringUtil.RTrim( A420FEPDF), "")==0) ;
                }
                // GXKey is recovered by decrypting the session cookie with the server key. It must
                // be set before standaloneNotModal runs at the end of the read.

@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
 			}
 			A80SUBGlosaSTI = cgiGet( edtSUBGlosaSTI_Internalname);
 			n80SUBGlosaSTI = false;
-			n80SUBGlosaSTI = (String.IsNullOrEmpty(StringUtil.RTrim( A80SUBGlosaSTI)) ? true : false);
+			n80SUBGlosaSTI = String.IsNullOrEmpty(StringUtil.RTrim( A80SUBGlosaSTI));
 			if ( ( ( context.localUtil.CToN( cgiGet( edtSUBOrdenSTI_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtSUBOrdenSTI_Internalname), ",", ".") > Convert.ToDecimal( 99 )) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "SUBORDENSTI");
@@ -63,7 +63,7 @@ namespace GeneXus.Programs {
 			}
 			// Whichever branch ran, the null flag is recomputed from the value here, so an order
 			// of 0, whether posted or reset after a range error, is always stored as null.
-			n81SUBOrdenSTI = ((0==A81SUBOrdenSTI) ? true : false);
+			n81SUBOrdenSTI = (0==A81SUBOrdenSTI);
 			// The lower bound has one fewer integer digit than the upper, so -99999999999999.99 is
 			// accepted but -100000000000000 is rejected.
 			if ( ( ( context.localUtil.CToN( cgiGet( edtSUBValSubtotSTI_Internalname), ",", ".") < Convert.ToDecimal( -99999999999999.99m )) ) || ( ( context.localUtil.CToN( cgiGet( edtSUBValSubtotSTI_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999.99m )) ) )
@@ -83,20 +83,20 @@ namespace GeneXus.Programs {
 			}
 			// As with the order, a subtotal equal to 0 is flagged null after either branch, so a
 			// rejected amount ends up as null rather than as a zero value.
-			n82SUBValSubtotSTI = ((Convert.ToDecimal(0)==A82SUBValSubtotSTI) ? true : false);
+			n82SUBValSubtotSTI = (Convert.ToDecimal(0)==A82SUBValSubtotSTI);
 			// The Z fields hold the values posted back with the row from the previous round trip,
 			// kept next to the edited values above.
 			GXCCtl = "Z79SUBNroSTI_" + sGXsfl_547_idx;
 			Z79SUBNroSTI = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
 			GXCCtl = "Z80SUBGlosaSTI_" + sGXsfl_547_idx;
 			Z80SUBGlosaSTI = cgiGet( GXCCtl);
-			n80SUBGlosaSTI = (String.IsNullOrEmpty(StringUtil.RTrim( A80SUBGlosaSTI)) ? true : false);
+			n80SUBGlosaSTI = String.IsNullOrEmpty(StringUtil.RTrim( A80SUBGlosaSTI));
 			GXCCtl = "Z81SUBOrdenSTI_" + sGXsfl_547_idx;
 			Z81SUBOrdenSTI = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
-			n81SUBOrdenSTI = ((0==A81SUBOrdenSTI) ? true : false);
+			n81SUBOrdenSTI = (0==A81SUBOrdenSTI);
 			GXCCtl = "Z82SUBValSubtotSTI_" + sGXsfl_547_idx;
 			Z82SUBValSubtotSTI = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-			n82SUBValSubtotSTI = ((Convert.ToDecimal(0)==A82SUBValSubtotSTI) ? true : false);
+			n82SUBValSubtotSTI = (Convert.ToDecimal(0)==A82SUBValSubtotSTI);
 			// The deleted, exists and modified markers are read per row, so each posted row
 			// carries its own state.
 			GXCCtl = "nRcdDeleted_81_" + sGXsfl_547_idx;

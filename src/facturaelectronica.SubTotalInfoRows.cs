@@ -55,7 +55,7 @@ namespace GeneXus.Programs {
          n74DETCodRet = false;
          // This line replaces the assignment just before it. Trailing spaces are trimmed, so "  "
          // counts as empty.
-         n74DETCodRet = (String.IsNullOrEmpty(StringUtil.RTrim( A74DETCodRet)) ? true : false);
+         n74DETCodRet = String.IsNullOrEmpty(StringUtil.RTrim( A74DETCodRet));
          // The allowed range is 0 to 999.999, matching three integer and three decimal digits. A
          // negative or larger value records an error and leaves the rate at 0.
          if ( ( ( context.localUtil.CToN( cgiGet( edtDETTasa_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtDETTasa_Internalname), ",", ".") > 999.999M ) ) )
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
          }
          // This recomputation overrides both branch assignments. A rate of exactly 0, whether
          // typed or forced by a range error, is marked as null.
-         n75DETTasa = ((Convert.ToDecimal(0)==A75DETTasa) ? true : false);
+         n75DETTasa = (Convert.ToDecimal(0)==A75DETTasa);
          // The upper bound has fifteen integer digits and two decimals, the same picture used for
          // amounts when rendering.
          if ( ( ( context.localUtil.CToN( cgiGet( edtDETMntSujetoaRet_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtDETMntSujetoaRet_Internalname), ",", ".") > 999999999999999.99M ) ) )
@@ -95,10 +95,10 @@ namespace GeneXus.Programs {
          }
          // As with the rate, an amount subject to withholding of 0 is flagged null regardless of
          // the branch taken above.
-         n76DETMntSujetoaRet = ((Convert.ToDecimal(0)==A76DETMntSujetoaRet) ? true : false);
+         n76DETMntSujetoaRet = (Convert.ToDecimal(0)==A76DETMntSujetoaRet);
          A526DETInfoAdicionalRet = cgiGet( edtDETInfoAdicionalRet_Internalname);
          n526DETInfoAdicionalRet = false;
-         n526DETInfoAdicionalRet = (String.IsNullOrEmpty(StringUtil.RTrim( A526DETInfoAdicionalRet)) ? true : false);
+         n526DETInfoAdicionalRet = String.IsNullOrEmpty(StringUtil.RTrim( A526DETInfoAdicionalRet));
          if ( ( ( context.localUtil.CToN( cgiGet( edtDETValRetPerc_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtDETValRetPerc_Internalname), ",", ".") > 999999999999999.99M ) ) )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "DETVALRETPERC");
@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
          }
          // A withheld or perceived value of 0 is flagged null, the same as the other decimal
          // fields.
-         n77DETValRetPerc = ((Convert.ToDecimal(0)==A77DETValRetPerc) ? true : false);
+         n77DETValRetPerc = (Convert.ToDecimal(0)==A77DETValRetPerc);
          // The Z fields carry each column's value as it was when the row was sent, so a later save
          // can tell changed columns apart. The null flags below are still recomputed from the
          // current A values, not from these old ones.
@@ -124,19 +124,19 @@ namespace GeneXus.Programs {
          Z168DetRetPercId = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          GXCCtl = "Z74DETCodRet_" + sGXsfl_529_idx ;
          Z74DETCodRet = cgiGet( GXCCtl);
-         n74DETCodRet = (String.IsNullOrEmpty(StringUtil.RTrim( A74DETCodRet)) ? true : false);
+         n74DETCodRet = String.IsNullOrEmpty(StringUtil.RTrim( A74DETCodRet));
          GXCCtl = "Z75DETTasa_" + sGXsfl_529_idx ;
          Z75DETTasa = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-         n75DETTasa = ((Convert.ToDecimal(0)==A75DETTasa) ? true : false);
+         n75DETTasa = (Convert.ToDecimal(0)==A75DETTasa);
          GXCCtl = "Z76DETMntSujetoaRet_" + sGXsfl_529_idx ;
          Z76DETMntSujetoaRet = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-         n76DETMntSujetoaRet = ((Convert.ToDecimal(0)==A76DETMntSujetoaRet) ? true : false);
+         n76DETMntSujetoaRet = (Convert.ToDecimal(0)==A76DETMntSujetoaRet);
          GXCCtl = "Z526DETInfoAdicionalRet_" + sGXsfl_529_idx ;
          Z526DETInfoAdicionalRet = cgiGet( GXCCtl);
-         n526DETInfoAdicionalRet = (String.IsNullOrEmpty(StringUtil.RTrim( A526DETInfoAdicionalRet)) ? true : false);
+         n526DETInfoAdicionalRet = String.IsNullOrEmpty(StringUtil.RTrim( A526DETInfoAdicionalRet));
          GXCCtl = "Z77DETValRetPerc_" + sGXsfl_529_idx ;
          Z77DETValRetPerc = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
-         n77DETValRetPerc = ((Convert.ToDecimal(0)==A77DETValRetPerc) ? true : false);
+         n77DETValRetPerc = (Convert.ToDecimal(0)==A77DETValRetPerc);
          // These three hidden fields are the row's deleted, existing and modified state. They must
          // be read back under the same suffix that the rendering side wrote them with.
          GXCCtl = "nRcdDeleted_80_" + sGXsfl_529_idx ;

@@ -164,7 +164,7 @@ namespace GeneXus.Programs{
       n52TOTCodRet = false;
       // The null flag follows the trimmed text, so a code of only blanks counts as null, just like
       // an empty one.
-      n52TOTCodRet = (String.IsNullOrEmpty(StringUtil.RTrim( A52TOTCodRet)) ? true : false);
+      n52TOTCodRet = String.IsNullOrEmpty(StringUtil.RTrim( A52TOTCodRet));
       // These bounds match the 18-digit, 2-decimal picture used when sending. A minus sign takes
       // one position, so the negative limit has one digit fewer than the positive one.
       if ( ( ( context.localUtil.CToN( cgiGet( edtTOTValRetPerc_Internalname), ",", ".") < -99999999999999.99m ) ) || ( ( context.localUtil.CToN( cgiGet( edtTOTValRetPerc_Internalname), ",", ".") > 999999999999999.99m ) ) )
@@ -184,7 +184,7 @@ namespace GeneXus.Programs{
       }
       // Recomputed after both branches, so a value of exactly zero always marks the field as null,
       // whatever the branches above set. The false assignments above have no lasting effect.
-      n53TOTValRetPerc = ((Convert.ToDecimal(0)==A53TOTValRetPerc) ? true : false);
+      n53TOTValRetPerc = (Convert.ToDecimal(0)==A53TOTValRetPerc);
       // The Z fields carry the values the row had when it was sent, written at lines 91-96. They
       // let the current input be compared with what was loaded.
       GXCCtl = "Z164TOTRetencPercepsId_" + sGXsfl_404_idx;
@@ -193,12 +193,12 @@ namespace GeneXus.Programs{
       Z52TOTCodRet = cgiGet( GXCCtl);
       // The same null rule is applied again, still based on the current value A52TOTCodRet and not
       // on the old value Z52TOTCodRet read just above.
-      n52TOTCodRet = (String.IsNullOrEmpty(StringUtil.RTrim( A52TOTCodRet)) ? true : false);
+      n52TOTCodRet = String.IsNullOrEmpty(StringUtil.RTrim( A52TOTCodRet));
       GXCCtl = "Z53TOTValRetPerc_" + sGXsfl_404_idx;
       Z53TOTValRetPerc = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
       // Same zero-means-null rule as above, again based on the current value and not on
       // Z53TOTValRetPerc.
-      n53TOTValRetPerc = ((Convert.ToDecimal(0)==A53TOTValRetPerc) ? true : false);
+      n53TOTValRetPerc = (Convert.ToDecimal(0)==A53TOTValRetPerc);
       GXCCtl = "nRcdDeleted_75_" + sGXsfl_404_idx;
       nRcdDeleted_75 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
       GXCCtl = "nRcdExists_75_" + sGXsfl_404_idx;
