@@ -36,13 +36,13 @@ namespace Tests
          Assert.Equal(0, pr.getStatus(48));
          pr.execute(48, new object[] {1L, Day, 1L, "099111222"});
          pr.close(48);
-         Assert.Equal(1, pr.getStatus(48));
-         // 25 reads a phone row by key (getByPrimaryKey0174): an unknown key is 101.
+         Assert.Equal(DataStoreProvider.StatusDuplicate, pr.getStatus(48));
+         // 25 reads a phone row by key (getByPrimaryKey0174): an unknown key is no row.
          pr.execute(25, new object[] {1L, Day, 1L, "000"});
-         Assert.Equal(101, pr.getStatus(25));
+         Assert.Equal(DataStoreProvider.StatusNoRow, pr.getStatus(25));
          pr.close(25);
          pr.close(25);
-         // 24 is the lock read (CheckOptimisticConcurrency0174): a row another connection holds is 103.
+         // 24 is the lock read (CheckOptimisticConcurrency0174): a row another connection holds is locked.
          using ( var other = new NpgsqlConnection(Db.ConnectionString) )
          {
             other.Open();
@@ -50,7 +50,7 @@ namespace Tests
             {
                new NpgsqlCommand("SELECT 1 FROM FEEmiTelefonos FOR UPDATE", other, tx).ExecuteScalar();
                pr.execute(24, new object[] {1L, Day, 1L, "099111222"});
-               Assert.Equal(103, pr.getStatus(24));
+               Assert.Equal(DataStoreProvider.StatusLocked, pr.getStatus(24));
             }
          }
          pr.execute(24, new object[] {1L, Day, 1L, "099111222"});
