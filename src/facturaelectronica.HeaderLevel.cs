@@ -470,16 +470,12 @@ namespace GeneXus.Programs {
          /* After Confirm Rules */
          if ( ( (T000147_n3FECabId[0]) || ( A3FECabId == 0 ) ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
          {
-            // GXt_int1 is seeded with the current id, but it is an out argument, so the
-            // procedure's result always replaces it.
-            GXt_int1 = A3FECabId;
             // The new number depends on the company, the entry date and the external-invoice flag,
             // and all three are echoed back in the response.
-            new prcdamenextfecabid(context ).execute(  A1EmpresaId,  A2FEFechaAlta,  A310FEFacturaEsExterna, out  GXt_int1) ;
+            new prcdamenextfecabid(context ).execute(  A1EmpresaId,  A2FEFechaAlta,  A310FEFacturaEsExterna, out  A3FECabId) ;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A2FEFechaAlta", context.localUtil.Format(A2FEFechaAlta, "99/99/99"));
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A310FEFacturaEsExterna", StringUtil.Str( (decimal)(A310FEFacturaEsExterna), 1, 0));
-            A3FECabId = GXt_int1;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 15, 0)));
          }
       }

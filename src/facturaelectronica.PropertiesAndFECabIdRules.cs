@@ -572,13 +572,10 @@ namespace GeneXus.Programs
          // number is reserved.
          if ( ( T0001124_n3FECabId[0] || (0==A3FECabId) ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
          {
-            // The current identifier is copied into GXt_int1 before the call. GXt_int1 is the out
-            // argument, so whatever the procedure leaves in it becomes the new A3FECabId.
-            GXt_int1 = A3FECabId;
             // The next number depends on three things: the company, the registration date and
             // whether the invoice is external. Each pair of company and date therefore gets its
             // own sequence, split again by the external flag.
-            new prcdamenextfecabid(context ).execute(  A1EmpresaId, A2FEFechaAlta, A310FEFacturaEsExterna, out  GXt_int1) ;
+            new prcdamenextfecabid(context ).execute(  A1EmpresaId, A2FEFechaAlta, A310FEFacturaEsExterna, out  A3FECabId) ;
             // The company, date and external flag are sent back to the page together with the new
             // identifier, so the page's fields hold the same values the number was computed from.
             // The company goes out as an integer of up to 18 digits with no leading spaces.
@@ -589,10 +586,6 @@ namespace GeneXus.Programs
             // The external flag is written as a single digit. A value above 9 would not fit that
             // one-digit width.
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A310FEFacturaEsExterna", StringUtil.Str( (decimal)(A310FEFacturaEsExterna), 1, 0));
-            // The number from the procedure is taken only after the inputs have been sent back.
-            // The order does not change the result, because the procedure has already returned by
-            // this point.
-            A3FECabId = GXt_int1;
             // The identifier is formatted as up to 15 digits with leading spaces removed, so a
             // value of 42 is sent as "42".
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 15, 0)));

@@ -757,7 +757,6 @@ namespace GeneXus.Programs {
       private long N236SobreEEId ;
       private long AV14Insert_SobreId ;
       private long AV16Insert_SobreEEId ;
-      private long GXt_int1 ;
       /// <summary>
       /// Totals and rates are System.Decimal. Decimal keeps base-10 digits exactly, so 0.1 + 0.2
       /// gives 0.3, where double gives 0.30000000000000004. Each has its own null flag, so an empty
